@@ -1,0 +1,63 @@
+namespace PriveLix.Sdk.Models
+{
+    using Newtonsoft.Json;
+
+    /// <summary>
+    /// Savings Engine management permissions.
+    /// </summary>
+    public partial class SavingsEngine
+    {
+        /// <summary>
+        /// Initializes a new instance of the SavingsEngine class.
+        /// </summary>
+        public SavingsEngine()
+        {
+            CustomInit();
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the SavingsEngine class.
+        /// </summary>
+        public SavingsEngine(bool? run = default(bool?), int? permissionId = default(int?), string permissionCode = default(string), string permissionName = default(string), string description = default(string), string permissionCategoryName = default(string), bool? isLicensed = default(bool?))
+        {
+            // Run is the only grant flag here; there is no View or Manage for the engine.
+            Run = run;
+            PermissionId = permissionId;
+            PermissionCode = permissionCode;
+            PermissionName = permissionName;
+            Description = description;
+            PermissionCategoryName = permissionCategoryName;
+            IsLicensed = isLicensed;
+            CustomInit();
+        }
+
+        /// <summary>
+        /// An initialization method that performs custom operations like setting defaults
+        /// </summary>
+        partial void CustomInit();
+
+        /// <summary>
+        /// Gets or sets run.
+        /// </summary>
+        [JsonProperty(PropertyName = "run")]
+        public bool? Run { get; set; }
+
+        [JsonProperty(PropertyName = "permissionId")]
+        public int? PermissionId { get; set; }
+
+        [JsonProperty(PropertyName = "permissionCode")]
+        public string PermissionCode { get; set; }
+
+        [JsonProperty(PropertyName = "permissionName")]
+        public string PermissionName { get; set; }
+
+        [JsonProperty(PropertyName = "description")]
+        public string Description { get; set; }
+
+        [JsonProperty(PropertyName = "permissionCategoryName")]
+        public string PermissionCategoryName { get; set; }
+
+        [JsonProperty(PropertyName = "isLicensed")]
+        public bool? IsLicensed { get; set; }
+    }
+}

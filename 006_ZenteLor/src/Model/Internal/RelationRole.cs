@@ -1,0 +1,10 @@
+namespace ZenteLor.Model.Internal;
+/// <summary>
+/// Which end of a binding to match when checking connections.
+/// </summary>
+public enum RelationRole
+{
+	Destination,
+	Source,
+	Both
+}
