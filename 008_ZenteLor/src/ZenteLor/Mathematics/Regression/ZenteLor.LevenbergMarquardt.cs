@@ -249,8 +249,9 @@ namespace ZenteLor.Mathematics.Regression
             int blockSize = inputs.Length / Blocks;
             int finalBlock = inputs.Length % Blocks;
 
-            // With the default Blocks of 1, jsize equals the sample count.
-            int jsize = blockSize * _outputCount;
+            // With the default Blocks of 1, jsize equals the sample count. The remainder block
+            // can be the larger one (10 samples in 6 blocks leave 4).
+            int jsize = Math.Max(blockSize, finalBlock) * _outputCount;
 
             // Buffers are kept between calls and are reallocated only when they are too small.
             if (_jacobian[0] == null || _jacobian[0].Length < jsize)
@@ -285,7 +286,7 @@ namespace ZenteLor.Mathematics.Regression
 
             while (_convergence.CurrentIteration < MaxIterations && !_convergence.HasConverged);
 
-            iterationCount = _convergence.CurrentIteration + 1;
+            iterationCount = _convergence.CurrentIteration;
             // Value is half the weighted sum of squares left by the last iteration.
             return Value = _convergence.NewValue;
         }
@@ -352,7 +353,7 @@ namespace ZenteLor.Mathematics.Regression
                 error += ComputeErrors(inputs, outputs, weights, range);
 
                 // Compute the Jacobian matrix given the current regression
-                ComputeJacobian(inputs, range);
+                ComputeJacobian(inputs, weights, range);
 
                 // Checked after each block's accumulation. Only NaN is caught here; infinities
                 // pass.
@@ -368,7 +369,7 @@ namespace ZenteLor.Mathematics.Regression
                     // The gradient accumulates Jᵀe, where e holds the weighted residuals (expected
                     // − actual).
                     double sum = 0;
-                    for (int k = 0; k < jacobianSize; k++)
+                    for (int k = 0; k < range.Length; k++)
                     {
                         sum += _jacobian[w][k] * _errors[k];
                     }
@@ -387,7 +388,7 @@ namespace ZenteLor.Mathematics.Regression
                         double[] jj = _jacobian[j];
 
                         double sum = 0;
-                        for (int k = 0; k < jj.Length; k++)
+                        for (int k = 0; k < range.Length; k++)
                         {
                             sum += ji[k] * jj[k];
                         }
@@ -464,17 +465,19 @@ namespace ZenteLor.Mathematics.Regression
                 double e = weights[i] * (expected - actual);
                 error += e * e;
 
-                // Stored by sample index, matching the Jacobian columns filled in ComputeJacobian.
-                _errors[i] = e;
+                // Stored by position within the block, matching the Jacobian columns filled in
+                // ComputeJacobian.
+                _errors[i - block[0]] = e;
             }
 
             return error / 2.0;
         }
 
         /// <summary>
-        /// Stores the Jacobian transposed: one row per coefficient, one column per sample.
+        /// Stores the Jacobian transposed: one row per coefficient, one column per sample. Each
+        /// column is scaled by the sample's weight, as the residual is in ComputeErrors.
         /// </summary>
-        private void ComputeJacobian(double[][] input, int[] block)
+        private void ComputeJacobian(double[][] input, double[] weights, int[] block)
         {
             // This buffer is reused for every sample, so Gradient must overwrite every entry.
             var values = new double[NumberOfParameters];
@@ -487,7 +490,7 @@ namespace ZenteLor.Mathematics.Regression
                 // Copy jacobians values
                 for (int w = 0; w < values.Length; w++)
                 {
-                    _jacobian[w][i] = values[w];
+                    _jacobian[w][i - block[0]] = weights[i] * values[w];
                 }
             }
         }
