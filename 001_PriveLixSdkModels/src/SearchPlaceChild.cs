@@ -5,13 +5,13 @@ namespace PriveLix.Sdk.Models
     using System.Collections;
     using System.Collections.Generic;
 
-    public partial class SearchPlaceChildSearchPlaceChild
+    public partial class SearchPlaceChild
     {
         /// <summary>
-        /// Initializes a new instance of the SearchPlaceChildSearchPlaceChild
+        /// Initializes a new instance of the SearchPlaceChild
         /// class.
         /// </summary>
-        public SearchPlaceChildSearchPlaceChild()
+        public SearchPlaceChild()
         {
           // CustomInit is a partial method, so when no other part of this class implements it the
           // call is removed and nothing runs.
@@ -19,10 +19,10 @@ namespace PriveLix.Sdk.Models
         }
 
         /// <summary>
-        /// Initializes a new instance of the SearchPlaceChildSearchPlaceChild
+        /// Initializes a new instance of the SearchPlaceChild
         /// class.
         /// </summary>
-        public SearchPlaceChildSearchPlaceChild(string placeCode, string placeInfo, int? placeId = default(int?), PlaceTypeResponse placeType = default(PlaceTypeResponse), AddressChild address = default(AddressChild), IList<SearchParentPlaceChild> parentPath = default(IList<SearchParentPlaceChild>))
+        public SearchPlaceChild(string placeCode, string placeInfo, int? placeId = default(int?), PlaceTypeResponse placeType = default(PlaceTypeResponse), AddressChild address = default(AddressChild), IList<SearchParentPlaceChild> parentPath = default(IList<SearchParentPlaceChild>))
         {
             // The properties are assigned before CustomInit runs, so a CustomInit implementation
             // sees the caller's values and can adjust them.

@@ -1240,5 +1240,13 @@ namespace PriveLix.Sdk
             // page of notifications. The wait blocks the calling thread.
             return operations.GetNotificationsAsync(filter, pageSize, pageNumber).GetAwaiter().GetResult();
         }
+
+        public static async Task<System.Collections.Generic.IList<NotificationResponse>> GetNotificationsAsync(this IPriveLixApi operations, string filter = default(string), int? pageSize = default(int?), int? pageNumber = default(int?), CancellationToken cancellationToken = default(CancellationToken))
+        {
+            using (var _result = await operations.GetNotificationsWithHttpMessagesAsync(filter, pageSize, pageNumber, null, cancellationToken).ConfigureAwait(false))
+            {
+                return _result.Body;
+            }
+        }
     }
 }

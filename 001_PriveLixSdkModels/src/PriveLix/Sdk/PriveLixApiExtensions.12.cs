@@ -669,5 +669,13 @@ namespace PriveLix.Sdk
         {
             return operations.GetPlaceActualMonthlyAsync(placeId, numberOfYears).GetAwaiter().GetResult();
         }
+
+        public static async Task<PlaceDigestActualAndCalendarizedMonthlyResponse> GetPlaceActualMonthlyAsync(this IPriveLixApi operations, int placeId, int? numberOfYears = 2, CancellationToken cancellationToken = default(CancellationToken))
+        {
+            using (var _result = await operations.GetPlaceActualMonthlyWithHttpMessagesAsync(placeId, numberOfYears, null, cancellationToken).ConfigureAwait(false))
+            {
+                return _result.Body;
+            }
+        }
     }
 }

@@ -1,0 +1,58 @@
+namespace PriveLix.Sdk.Models
+{
+    using Microsoft.Rest;
+    using Newtonsoft.Json;
+    using System;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Audit setting: a bill contains one of the given line item descriptions.
+    /// </summary>
+    public partial class BillContainsLineItemDescriptionsSettingResponse
+    {
+        /// <summary>
+        /// Initializes a new instance of the BillContainsLineItemDescriptionsSettingResponse class.
+        /// </summary>
+        public BillContainsLineItemDescriptionsSettingResponse()
+        {
+            CustomInit();
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the BillContainsLineItemDescriptionsSettingResponse class.
+        /// </summary>
+        public BillContainsLineItemDescriptionsSettingResponse(IList<string> lineItemDescriptions = default(IList<string>), string settingStatus = default(string), string settingCode = default(string), string settingDescription = default(string), int? minimumCost = default(int?), IList<UserChild> assignees = default(IList<UserChild>))
+        {
+            LineItemDescriptions = lineItemDescriptions;
+            SettingStatus = settingStatus;
+            SettingCode = settingCode;
+            SettingDescription = settingDescription;
+            MinimumCost = minimumCost;
+            Assignees = assignees;
+            CustomInit();
+        }
+
+        /// <summary>
+        /// An initialization method that performs custom operations like setting defaults
+        /// </summary>
+        partial void CustomInit();
+
+        [JsonProperty(PropertyName = "lineItemDescriptions")]
+        public IList<string> LineItemDescriptions { get; set; }
+
+        [JsonProperty(PropertyName = "settingStatus")]
+        public string SettingStatus { get; set; }
+
+        [JsonProperty(PropertyName = "settingCode")]
+        public string SettingCode { get; set; }
+
+        [JsonProperty(PropertyName = "settingDescription")]
+        public string SettingDescription { get; set; }
+
+        [JsonProperty(PropertyName = "minimumCost")]
+        public int? MinimumCost { get; set; }
+
+        [JsonProperty(PropertyName = "assignees")]
+        public IList<UserChild> Assignees { get; set; }
+    }
+}

@@ -1,0 +1,50 @@
+namespace PriveLix.Sdk.Models
+{
+    using Microsoft.Rest;
+    using Newtonsoft.Json;
+    using System;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Permissions around budgets and budget versions.
+    /// </summary>
+    public partial class BudgetsAndBudgetVersionsClassPermission
+    {
+        /// <summary>
+        /// Initializes a new instance of the BudgetsAndBudgetVersionsClassPermission class.
+        /// </summary>
+        public BudgetsAndBudgetVersionsClassPermission()
+        {
+            CustomInit();
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the BudgetsAndBudgetVersionsClassPermission class.
+        /// </summary>
+        public BudgetsAndBudgetVersionsClassPermission(bool? view = default(bool?), bool? create = default(bool?), bool? edit = default(bool?), bool? delete = default(bool?))
+        {
+            View = view;
+            Create = create;
+            Edit = edit;
+            Delete = delete;
+            CustomInit();
+        }
+
+        /// <summary>
+        /// An initialization method that performs custom operations like setting defaults
+        /// </summary>
+        partial void CustomInit();
+
+        [JsonProperty(PropertyName = "view")]
+        public bool? View { get; set; }
+
+        [JsonProperty(PropertyName = "create")]
+        public bool? Create { get; set; }
+
+        [JsonProperty(PropertyName = "edit")]
+        public bool? Edit { get; set; }
+
+        [JsonProperty(PropertyName = "delete")]
+        public bool? Delete { get; set; }
+    }
+}

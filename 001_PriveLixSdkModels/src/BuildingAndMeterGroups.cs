@@ -1,0 +1,74 @@
+namespace PriveLix.Sdk.Models
+{
+    using Microsoft.Rest;
+    using Newtonsoft.Json;
+    using System;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Permissions around building and meter groups.
+    /// </summary>
+    public partial class BuildingAndMeterGroups
+    {
+        /// <summary>
+        /// Initializes a new instance of the BuildingAndMeterGroups class.
+        /// </summary>
+        public BuildingAndMeterGroups()
+        {
+            CustomInit();
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the BuildingAndMeterGroups class.
+        /// </summary>
+        public BuildingAndMeterGroups(bool? view = default(bool?), bool? create = default(bool?), bool? edit = default(bool?), bool? delete = default(bool?), int? permissionId = default(int?), string permissionCode = default(string), string permissionName = default(string), string description = default(string), string permissionCategoryName = default(string), bool? isLicensed = default(bool?))
+        {
+            View = view;
+            Create = create;
+            Edit = edit;
+            Delete = delete;
+            PermissionId = permissionId;
+            PermissionCode = permissionCode;
+            PermissionName = permissionName;
+            Description = description;
+            PermissionCategoryName = permissionCategoryName;
+            IsLicensed = isLicensed;
+            CustomInit();
+        }
+
+        /// <summary>
+        /// An initialization method that performs custom operations like setting defaults
+        /// </summary>
+        partial void CustomInit();
+
+        [JsonProperty(PropertyName = "view")]
+        public bool? View { get; set; }
+
+        [JsonProperty(PropertyName = "create")]
+        public bool? Create { get; set; }
+
+        [JsonProperty(PropertyName = "edit")]
+        public bool? Edit { get; set; }
+
+        [JsonProperty(PropertyName = "delete")]
+        public bool? Delete { get; set; }
+
+        [JsonProperty(PropertyName = "permissionId")]
+        public int? PermissionId { get; set; }
+
+        [JsonProperty(PropertyName = "permissionCode")]
+        public string PermissionCode { get; set; }
+
+        [JsonProperty(PropertyName = "permissionName")]
+        public string PermissionName { get; set; }
+
+        [JsonProperty(PropertyName = "description")]
+        public string Description { get; set; }
+
+        [JsonProperty(PropertyName = "permissionCategoryName")]
+        public string PermissionCategoryName { get; set; }
+
+        [JsonProperty(PropertyName = "isLicensed")]
+        public bool? IsLicensed { get; set; }
+    }
+}

@@ -1,0 +1,70 @@
+namespace PriveLix.Sdk.Models
+{
+    using Microsoft.Rest;
+    using Newtonsoft.Json;
+    using System;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Permissions to view, process and queue chargebacks.
+    /// </summary>
+    public partial class Chargebacks
+    {
+        /// <summary>
+        /// Initializes a new instance of the Chargebacks class.
+        /// </summary>
+        public Chargebacks()
+        {
+            CustomInit();
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the Chargebacks class.
+        /// </summary>
+        public Chargebacks(bool? view = default(bool?), bool? run = default(bool?), bool? manage = default(bool?), int? permissionId = default(int?), string permissionCode = default(string), string permissionName = default(string), string description = default(string), string permissionCategoryName = default(string), bool? isLicensed = default(bool?))
+        {
+            View = view;
+            Run = run;
+            Manage = manage;
+            PermissionId = permissionId;
+            PermissionCode = permissionCode;
+            PermissionName = permissionName;
+            Description = description;
+            PermissionCategoryName = permissionCategoryName;
+            IsLicensed = isLicensed;
+            CustomInit();
+        }
+
+        /// <summary>
+        /// An initialization method that performs custom operations like setting defaults
+        /// </summary>
+        partial void CustomInit();
+
+        [JsonProperty(PropertyName = "view")]
+        public bool? View { get; set; }
+
+        [JsonProperty(PropertyName = "run")]
+        public bool? Run { get; set; }
+
+        [JsonProperty(PropertyName = "manage")]
+        public bool? Manage { get; set; }
+
+        [JsonProperty(PropertyName = "permissionId")]
+        public int? PermissionId { get; set; }
+
+        [JsonProperty(PropertyName = "permissionCode")]
+        public string PermissionCode { get; set; }
+
+        [JsonProperty(PropertyName = "permissionName")]
+        public string PermissionName { get; set; }
+
+        [JsonProperty(PropertyName = "description")]
+        public string Description { get; set; }
+
+        [JsonProperty(PropertyName = "permissionCategoryName")]
+        public string PermissionCategoryName { get; set; }
+
+        [JsonProperty(PropertyName = "isLicensed")]
+        public bool? IsLicensed { get; set; }
+    }
+}

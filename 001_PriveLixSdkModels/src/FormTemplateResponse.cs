@@ -1,0 +1,54 @@
+namespace PriveLix.Sdk.Models
+{
+    using Microsoft.Rest;
+    using Newtonsoft.Json;
+    using System;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// A template assigned to an account meter.
+    /// </summary>
+    public partial class FormTemplateResponse
+    {
+        /// <summary>
+        /// Initializes a new instance of the FormTemplateResponse class.
+        /// </summary>
+        public FormTemplateResponse()
+        {
+            CustomInit();
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the FormTemplateResponse class.
+        /// </summary>
+        public FormTemplateResponse(int? formTemplateId = default(int?), int? accountMeterId = default(int?), TemplateChild template = default(TemplateChild), DateTime? beginDate = default(DateTime?), DateTime? endDate = default(DateTime?))
+        {
+            FormTemplateId = formTemplateId;
+            AccountMeterId = accountMeterId;
+            Template = template;
+            BeginDate = beginDate;
+            EndDate = endDate;
+            CustomInit();
+        }
+
+        /// <summary>
+        /// An initialization method that performs custom operations like setting defaults
+        /// </summary>
+        partial void CustomInit();
+
+        [JsonProperty(PropertyName = "formTemplateId")]
+        public int? FormTemplateId { get; set; }
+
+        [JsonProperty(PropertyName = "accountMeterId")]
+        public int? AccountMeterId { get; set; }
+
+        [JsonProperty(PropertyName = "template")]
+        public TemplateChild Template { get; set; }
+
+        [JsonProperty(PropertyName = "beginDate")]
+        public DateTime? BeginDate { get; set; }
+
+        [JsonProperty(PropertyName = "endDate")]
+        public DateTime? EndDate { get; set; }
+    }
+}
