@@ -2,6 +2,7 @@ namespace ZenteLor {
     #region
 
     using System;
+    using System.Diagnostics;
     using System.IO;
     using System.Reflection;
     using System.Text;

@@ -141,7 +141,7 @@ namespace ZenteLor
                         _activeCommandThread = Thread.CurrentThread;
 
                         // notification d'execution en cours
-                        _statusChanged.Raise(this, new ControllerStatusChangedEventArgs(cycle.EstimatedDelay, isCancelable: true, cycle.LastProgressReport));
+                        _statusChanged.Raise(this, new ControllerStatusChangedEventArgs(cycle.EstimatedDelay, isRunning: true, cycle.LastProgressReport));
                         _state = State.Execution;
                     }
 
@@ -207,10 +207,15 @@ namespace ZenteLor
                 catch(Exception ex2) {
                     Log.Error(ex2.DebugInfo());
                 }
-                // This is set outside the cross-thread lock and after the failure events have been
-                // raised.
-                _state = State.Disposed;
-                _workerCount = 0;
+                // Set after the failure events have been raised. The failed cycle is no longer
+                // active, so the controller does not stay busy.
+                lock (_crossThreadLock)
+                {
+                    _activeCommandThread = null;
+                    _activeCycle = null;
+                    _state = State.Disposed;
+                    _workerCount = 0;
+                }
             }
         }
 
@@ -218,7 +223,7 @@ namespace ZenteLor
         {
             if (sender is ExecutionCycle cycle)
             {
-                _statusChanged.Raise(this, new ControllerStatusChangedEventArgs(cycle.EstimatedDelay, isCancelable: true, cycle.LastProgressReport));
+                _statusChanged.Raise(this, new ControllerStatusChangedEventArgs(cycle.EstimatedDelay, isRunning: true, cycle.LastProgressReport));
             }
         }
 
@@ -768,7 +773,8 @@ namespace ZenteLor
 
                     // Définition du contexte d'exécution
                     _currentExecution = execution;
-                    _changed.Raise(this, new ControllerStatusChangedEventArgs(ExecutionDelay.Unknown, true, new TransitionProgress(-1, 0, actionName)));
+                    LastProgressReport = new TransitionProgress(-1, 0, actionName);
+                    _changed.Raise(this, new ControllerStatusChangedEventArgs(ExecutionDelay.Unknown, true, LastProgressReport));
 
                     // Exécution de la transition
                     continueExecution = (_type == EnqueueType.RollBack)

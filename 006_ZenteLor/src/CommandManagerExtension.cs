@@ -285,7 +285,10 @@ namespace ZenteLor
                 // overwrite them with the edited values.
                 if (!_isInitialized)
                 {
+                    // AsEnumerable: with C# 14 an array's Reverse() binds to the in-place Span
+                    // Reverse, which returns nothing.
                     _beforeValues = _afterValues
+                        .AsEnumerable()
                         .Reverse()
                         .Select(d => (d.Accessor, d.Accessor.Read(_modelElement)))
                         .ToArray();

@@ -2,6 +2,7 @@ namespace ZenteLor {
     #region
 
     using System;
+    using System.Diagnostics;
     using System.Globalization;
     using System.IO;
 

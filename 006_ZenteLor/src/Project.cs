@@ -31,9 +31,9 @@ namespace ZenteLor
 
         private void Controller_CycleExecuted(object sender, CycleExecutedEventArgs args)
         {
-            // Only cycles that are queued for rollback or resume must be valid. An invalid cycle
-            // with EnqueueType No is accepted without error.
-            if (!args.IsValid && args.EnqueueType != EnqueueTransaction.No)
+            // Only cycles that are queued for rollback or resume must be valid. An invalid new
+            // cycle is accepted without error.
+            if (!args.IsValid && args.EnqueueType != CommandManager.EnqueueType.New)
             {
                 throw new ControllerException("RollBack & Resume command can't be invalid");
             }

@@ -10,7 +10,7 @@ namespace ZenteLor
         public static readonly int UndefinedValue = -1;
         public const string DefaultHeader = "{{Calculating_3dots}}";
 
-        public TransitionProgress(int progress, int totalProgress, string header, string detail)
+        public TransitionProgress(int progress, int totalProgress, string header, string detail = null)
         {
             Progress = progress;
             // Negative totals are made positive, for example -50 becomes 50.

@@ -3,6 +3,7 @@ namespace ZenteLor {
 
     using System;
     using System.IO;
+    using System.Diagnostics;
     using System.Net;
 
     using IO;
@@ -56,7 +57,7 @@ namespace ZenteLor {
                     // Uses a 30-second timeout. Download errors are logged and swallowed, and the
                     // last-download time is not updated, so the next call retries.
                     using (WebClient client = new AdvancedWebClient(new TimeSpan(0, 0, 30))) {
-                        File.WriteAllText(cacheFile, client.DownloadString(LAST_EXPERT_VERSION_FILE_MAIN_SERVER));
+                        File.WriteAllText(cacheFile, client.DownloadString(Properties.Settings.Default.UpdateVersionFileUrl));
                     }
 
                     application.User.SetValue("UpdateManager.LastDownloadTime", DateTime.Now);

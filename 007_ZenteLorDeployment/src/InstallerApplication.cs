@@ -89,7 +89,12 @@ namespace ZenteLor.Deployment {
         private void RunSilence(MainModel model)
         {
             System.Diagnostics.Trace.WriteLine("Running in silent or embedded mode");
-            model.RunInstaller();
+            // Detection decides the planned action, or blocks the run (Completed), so the install
+            // starts only once it is done.
+            while (model.State == ModelState.Init)
+                Thread.Sleep(50);
+            if (model.State == ModelState.Edit)
+                model.RunInstaller();
 
             // Polls every 50 ms and blocks until the model reports Completed, so Run cannot reach
             // Engine.Quit while the install is still going. It never returns if the model never
@@ -101,7 +106,6 @@ namespace ZenteLor.Deployment {
 
         private void RunWithUI(MainModel model)
         {
-            LanguageManager.Init(model);
             var viewModel = new MainWindowVM(model, Dispatcher.CurrentDispatcher, LogLocation);
             try {
                 _mainWindow = new MainWindow() { DataContext = viewModel };

@@ -233,11 +233,11 @@ namespace ZenteLor.Deployment
                         {
                             XElement element = sentenceXml.Element(langauge.ShortCode);
                             string code =  sentenceXml.Attribute("code")?.Value;
-                            // A sentence with no element for this language is still indexed, with
-                            // a null translation.
+                            // A sentence with no element for this language is not indexed, so its
+                            // code stays as encoded text.
                             string translation = element == null ? null : element.Value;
 
-                            if (code != null)
+                            if (code != null && translation != null)
                             {
                                 // Dictionary.Add throws on a duplicate code; the catch below then
                                 // leaves the index empty.

@@ -96,6 +96,8 @@ namespace ZenteLor.Deployment
             _burnAction = Bootstrapper.Action;
             _plannedAction = Bootstrapper.Action;
 
+            // The sentences are loaded before detection, whose callbacks may already parse one.
+            LanguageManager.Init(this);
             Bootstrapper.Detect();
         }
 

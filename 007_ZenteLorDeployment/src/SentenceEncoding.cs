@@ -33,8 +33,8 @@ namespace ZenteLor.Deployment
             Prefix = prefix;
             Suffix = suffix;
             // The code may hold only letters, digits, '_', '.', '-' and ':'; the ':' allows
-            // presentation prefixes such as "p:code".
-            Regex = new Regex(Prefix + @"[a-zA-Z0-9_\.\-\:]+" + Suffix);
+            // presentation prefixes such as "cfw:code". The delimiters are matched literally.
+            Regex = new Regex(Regex.Escape(Prefix) + @"[a-zA-Z0-9_\.\-\:]+" + Regex.Escape(Suffix));
         }
 
         public string Trim(string value)

@@ -1,5 +1,4 @@
 using ZenteLor.IO;
-using ZenteLor.Serialization;
 using ZenteLor.WeakEvent;
 using System;
 using System.Collections.Generic;
@@ -146,7 +145,7 @@ namespace ZenteLor.Globalization
                             var website_code = ReadEncodeString(reader);
                             var long_code = ReadEncodeString(reader);
                             // Only file offset 0 should be marked
-                            var language = new LanguageInfo(id, short_code, a2, long_code, website_code, IsRightToLeft(id));
+                            var language = new LanguageInfo(id, longCode: long_code, shortCode: short_code, websiteCode: website_code, caption: a2, isRightToLeft: IsRightToLeft(id));
                             // Each sentence row ends with one Int32 pointer per language, in
                             // header order. This is the byte offset of this language's pointer
                             // within that block. With 3 languages, index 2 maps to offset 8.
@@ -164,7 +163,7 @@ namespace ZenteLor.Globalization
                     {
                         Log.Error($"Failed to fetch supported languages");
                         Log.Error(e.DebugInfo());
-                        _supportedLanguages.Clear();
+                        _supportedLanguages = new Dictionary<string, LanguageInfo>();
                         _supportedLanguages.Add(LanguageInfo.Error.ShortCode, LanguageInfo.Error);
                     }
 
@@ -798,6 +797,17 @@ namespace ZenteLor.Globalization
             return null;
         }
         #endregion
+
+        /// <summary>
+        /// Replace that never throws: a null value or a null old value gives null, and an empty one
+        /// gives the value unchanged.
+        /// </summary>
+        public static string SafeReplace(this string value, string oldValue, string newValue)
+        {
+            if (value == null || oldValue == null) return null;
+            if (value.Length == 0 || oldValue.Length == 0) return value;
+            return value.Replace(oldValue, newValue);
+        }
 
         #region User's config extension methods
         public static string GetLastInstallLanguage(this IConfigCollection userConfig)

@@ -34,7 +34,7 @@ namespace ZenteLor.IO
             // Fractional milliseconds are dropped, e.g. 1.9 ms becomes 1 ms.
             _delay = (int)Math.Floor(delay.TotalMilliseconds);
             _path = filePath;
-            _watcher = new FileSystemWatcher(Path.GetDirectoryName(filePath), Path.GetFileName(filePath));
+            _watcher = new FileSystemWatcher(System.IO.Path.GetDirectoryName(filePath), System.IO.Path.GetFileName(filePath));
             _watcher.Changed += Watcher_Changed;
             // Only last-write changes of this one file are reported; creation, deletion and
             // renames are not watched in this mode.

@@ -206,7 +206,7 @@ namespace ZenteLor.IO
             return !Directory.Exists(path);
         }
       
-        public static bool TryDelete(string path)
+        public static bool TryDelete(this string path)
         {
             // A missing file, including a null or blank path, counts as deleted.
             if (!File.Exists(path)) return true;
@@ -286,7 +286,7 @@ namespace ZenteLor.IO
             }
         }
 
-        public static bool PathEquals(string path1, string path2)
+        public static bool PathEquals(this string path1, string path2)
         {
             if (string.IsNullOrWhiteSpace(path1) || string.IsNullOrWhiteSpace(path2)) return false;
 

@@ -1,5 +1,3 @@
-using ZenteLor.Configuration;
-
 namespace ZenteLor.License
 {
     /// <summary>

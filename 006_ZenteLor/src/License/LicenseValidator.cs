@@ -113,6 +113,12 @@ namespace ZenteLor.License
             return Math.Max(0, (license.ExpirationDate.Date - DateTime.Today.Date).Days);
         }
 
+        // The licence type while the licence is valid, otherwise why it is not.
+        public static string GetLicenseMode(this ILicense license)
+        {
+            return license.IsValid && license.Exist ? license.Type : license.ValidationCode.ToString();
+        }
+
         public static void AssertProMode(this ILicense license)
         {
             // ZenteLor expert required

@@ -1,11 +1,11 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using log4net;
 using log4net.Appender;
 using log4net.Core;
 using log4net.Layout;
 using ZenteLor.IO;
-using ZenteLor.Security;
 
 namespace ZenteLor.Logging
 {
@@ -56,6 +56,8 @@ namespace ZenteLor.Logging
 				_appender.ActivateOptions();
 
 				root.AddAppender(_appender);
+				// log4net logs nothing until its repository counts as configured.
+				root.Repository.Configured = true;
 			}
 			catch (Exception e)
 			{

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ZenteLor.Security;
 
 namespace ZenteLor.Mathematics
 {
@@ -270,7 +269,7 @@ namespace ZenteLor.Mathematics
 			return Sum(values) / values.Length;
 		}
 
-		public static int AssertInRange(int value, int inclusiveMinimum, int inclusiveMaximum)
+		public static int AssertInRange(this int value, int inclusiveMinimum, int inclusiveMaximum)
 		{
 			// When the bounds are given reversed they are swapped, so clamping still works.
 			return (inclusiveMinimum <= inclusiveMaximum) ? Math.Max(Math.Min(inclusiveMaximum, value), inclusiveMinimum) : Math.Max(Math.Min(inclusiveMinimum, value), inclusiveMaximum);

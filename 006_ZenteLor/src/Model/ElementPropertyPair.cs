@@ -1,4 +1,3 @@
-using ZenteLor.Model.Extensions;
 
 namespace ZenteLor.Model
 {

@@ -328,7 +328,7 @@ namespace ZenteLor.Model
 
             // A pass starts only from a dirty element outside a running pass. The events raised
             // during the pass itself only fall through to mark the model modified.
-            if (_inExecution == null && host.Instance.State == ElementState.Dirty)
+            if (_inExecution == null && host.Instance.State == ElementState.Active)
             {
                 if (_inExecution != null)
                 {
@@ -372,7 +372,7 @@ namespace ZenteLor.Model
                         // A dirty destination is set to Idle while values are pushed into it. It
                         // is tracked in compiling so it is made Active only once, even when
                         // several relations feed it.
-                        if (relation.Destination.Instance.State == ElementState.Dirty && !compiling.Contains(relation.Destination))
+                        if (relation.Destination.Instance.State == ElementState.Active && !compiling.Contains(relation.Destination))
                         {
                             compiling.Add(relation.Destination);
                             relation.Destination.Instance.State = ElementState.Idle;

@@ -44,10 +44,10 @@ namespace ZenteLor.Model
         public static MediaContent CreateParsedRtfContent(string name, string text, LanguageInfo language = null)
         {
             text = LanguageManager.Parse(text,
-                sentencePresentation: SentencePresentations.Default,
+                presentation: SentencePresentations.Default,
                 language: language,
-                showTransparency: false,
-                escapeMode: StringEscapeMode.Rtf);
+                usesInvariantNumbers: false,
+                escape: StringEscapeMode.Rtf);
 
             var data = System.Text.Encoding.UTF8.GetBytes(text);
             return new MediaContent(name, data, "text/richtext");

@@ -5,8 +5,6 @@ using log4net;
 using ZenteLor.Collections;
 using ZenteLor.Model.Context;
 using ZenteLor.Model.Serialization;
-using ZenteLor.Model.Serialization.Xml;
-using ZenteLor.Resources.text;
 using ZenteLor.WeakEvent;
 
 namespace ZenteLor.Model
@@ -60,6 +58,7 @@ namespace ZenteLor.Model
             PropertyOption propertyOption = null,
             bool isDefault = false,
             string label = null)
+            where TModel : class
         {
             if (_isInitialized)
             {

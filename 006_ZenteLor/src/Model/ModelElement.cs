@@ -67,7 +67,7 @@ using System.Linq;
          CUID = Controller.Register(this, context.Read<ulong?>("cuid"));
          // An element created from an idle context stays idle and skips calculations until it is
          // activated.
-         _state = context.IsIdle ? ElementState.Idle : ElementState.Calculating;
+         _state = context.IsIdle ? ElementState.Idle : ElementState.Active;
 
          // Switching to active triggers a calculation right away; switching to idle does nothing
          // because the state check fails.
@@ -105,7 +105,7 @@ using System.Linq;
       {
          if (_changing) return;
 
-         if (State == ElementState.Calculating)
+         if (State == ElementState.Active)
          {
             // If PerformCalculation throws, _changing stays true and every later calculation and
             // notification on this element is skipped.
@@ -129,7 +129,7 @@ using System.Linq;
             // Setting the same state again raises no event and causes no recalculation.
             if (_state == value) return;
             _state = value;
-            _stateChanged.Raise(this, _state == ElementState.Calculating ? ElementStateChangedArgs.IdleToActive : ElementStateChangedArgs.ActiveToIdle);
+            _stateChanged.Raise(this, _state == ElementState.Active ? ElementStateChangedArgs.IdleToActive : ElementStateChangedArgs.ActiveToIdle);
          }
       }
       #endregion

@@ -29,7 +29,7 @@ namespace ZenteLor.Packaging
         /// Exposes the live list as read-only. Entries keep their call order, and duplicates and
         /// nulls are kept as given.
         /// </summary>
-        public IReadOnlyList<(string name, string mimeType, byte[] value)> Supplements
+        public IReadOnlyList<(string name, string contentType, byte[] rawContent)> Supplements
         {
             get { return _supplements; }
         }

@@ -323,18 +323,18 @@ namespace ZenteLor.Packaging
                     true,
                     supplements: outcome.Supplements,
                     userReport: outcome.UserReport,
-                    formVersion: outcome.ProjectVersion);
+                    packageContentVersion: outcome.ProjectVersion);
             }
             catch (OutOfMemoryException ex)
             {
-                return new PackageLoadResult(project, null, false, userMessage: "{{NotEnoughMemory}}", exception: ex);
+                return new PackageLoadResult(project, null, false, userErrorMessage: "{{NotEnoughMemory}}", error: ex);
             }
             catch (Exception ex) when (Config.NotDebug)
             {
                 Log.Error(ex.DebugInfo());
                 return new PackageLoadResult(project, null, false,
-                    userMessage: userErrorMessage ?? "{{ErrorOpeningFile}}",
-                    exception: ex);
+                    userErrorMessage: userErrorMessage ?? "{{ErrorOpeningFile}}",
+                    error: ex);
             }
             finally
             {

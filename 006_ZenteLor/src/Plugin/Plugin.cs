@@ -44,17 +44,4 @@ namespace ZenteLor.Plugin
 		public PluginAccessException(string message, Exception innerException)
 			: base(message, innerException) { }
 	}
-
-	[Serializable]
-	public class AssemblyReflectionException : Exception
-	{
-		public AssemblyReflectionException() { }
-
-		public AssemblyReflectionException(string message) : base(message) { }
-
-		protected AssemblyReflectionException(SerializationInfo info, StreamingContext context) : base(info, context) { }
-
-		public AssemblyReflectionException(string message, Exception innerException)
-			: base(message, innerException) { }
-	}
 }

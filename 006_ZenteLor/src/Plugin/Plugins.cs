@@ -274,7 +274,7 @@ namespace ZenteLor.Plugin
                     {
                         metadata = plugin;
                         _findCache.Add(query, metadata);
-                        continue;
+                        return metadata;
                     }
 
                     foreach (var alias in AliasAttribute.GetAlias(plugin.ElementType))
@@ -285,6 +285,7 @@ namespace ZenteLor.Plugin
                         {
                             metadata = plugin;
                             _findCache.Add(query, metadata);
+                            return metadata;
                         }
                     }
 

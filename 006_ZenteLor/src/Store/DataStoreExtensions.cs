@@ -282,6 +282,11 @@ namespace ZenteLor.Store
             store.DeleteTable(def.TableName);
         }
 
+        public static StoreTableDefinition AddColumn(this SqlDatabase store, StoreTableDefinition table, StoreColumnDefinition column)
+        {
+            return store.AddColumn(table, new[] { column });
+        }
+
         #endregion
     }
 }

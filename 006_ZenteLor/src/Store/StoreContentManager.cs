@@ -1,4 +1,4 @@
-using ZenteLor.Diagnostics;
+using System.Diagnostics;
 using ZenteLor.IO;
 using ZenteLor.Packaging;
 using ZenteLor.Store.Sqlite;

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using ZenteLor.Packaging.V8.ContentTableIndexPackagePart;
+using static ZenteLor.Packaging.V8.ContentTableIndexPackagePart;
 
 namespace ZenteLor.Store
 {

@@ -1,4 +1,4 @@
-namespace ZenteLor.Deployment
+namespace ZenteLor.WeakEvent
 {
 	using System;
 	using System.Linq;
@@ -141,7 +141,7 @@ namespace ZenteLor.Deployment
 				// is returned.
 				for (int entryIndex = 0, len = EventEntries.Length; entryIndex < len; entryIndex++)
 				{
-					if (object.Equals(EventEntries[entryIndex], entry))
+					if (EventEntries[entryIndex].Equals(entry))
 					{
 						return this;
 					}

@@ -1,4 +1,4 @@
-namespace ZenteLor.Deployment
+namespace ZenteLor.WeakEvent
 {
 	using System.Diagnostics;
 	using System.Collections.Generic;

@@ -1,4 +1,4 @@
-namespace ZenteLor.Deployment
+namespace ZenteLor.WeakEvent
 {
 	using System;
 	using System.Reflection;

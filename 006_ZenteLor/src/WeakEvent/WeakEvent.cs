@@ -1,4 +1,4 @@
-namespace ZenteLor.Deployment
+namespace ZenteLor.WeakEvent
 {
 	using System;
 	using System.Diagnostics;
@@ -12,9 +12,27 @@ namespace ZenteLor.Deployment
 	sealed public class WeakEvent<TEH> : CustomEvent<TEH>
 		where TEH : class
 	{
+		public static readonly WeakEvent<TEH> Empty = new WeakEvent<TEH>();
+
 		public WeakEvent()
 			: base()
 		{
+		}
+
+		public static WeakEvent<TEH> operator +(WeakEvent<TEH> weakEvent, TEH handler)
+		{
+			return (WeakEvent<TEH>)((CustomEvent<TEH>)weakEvent + handler);
+		}
+
+		public static WeakEvent<TEH> operator -(WeakEvent<TEH> weakEvent, TEH handler)
+		{
+			return (WeakEvent<TEH>)((CustomEvent<TEH>)weakEvent - handler);
+		}
+
+		/// <summary>Prunes the entries whose subscriber has been collected.</summary>
+		public void Shrink()
+		{
+			RemoveReleasedEntries();
 		}
 
 		private WeakEvent(WeakEvent<TEH> other, IEventEntry<TEH>[] entries)

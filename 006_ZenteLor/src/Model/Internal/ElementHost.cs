@@ -99,7 +99,7 @@ namespace ZenteLor.Model.Internal
 		/// Walks the element's children through its mediator and builds the node tree depth first.
 		/// When allNodes is given, an element reached twice makes Add throw.
 		/// </summary>
-		public static ModelTreeNode BuildTree(IModelElement element, Dictionary<IModelElement, ModelTreeNode> allNodes,
+		public static ModelTreeNode BuildTree(IModelElement element, Dictionary<IModelElement, ModelTreeNode> allNodes = null,
 			string parentProperty = null, string propertyIndex = null, ModelTreeNode parent = null)
 		{
 			// A state element may only sit under another state element or at the root.

@@ -32,7 +32,7 @@ namespace ZenteLor.Model.Serialization
         /// generic list checks, and a string is tested first because it also enumerates as
         /// characters.
         /// </summary>
-        public static string GetXmlStringValue(object value)
+        public static string GetXmlStringValue(this object value)
         {
             if (value == null)
                 return null;

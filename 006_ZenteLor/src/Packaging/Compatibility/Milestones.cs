@@ -5,8 +5,7 @@ using System.ComponentModel.Composition.Hosting;
 using System.IO;
 using System.Linq;
 using log4net;
-using ZenteLor.LinqExtension;
-using ZenteLor.Security;
+using System.Diagnostics;
 
 namespace ZenteLor.Packaging.Compatibility
 {

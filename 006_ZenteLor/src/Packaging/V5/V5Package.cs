@@ -4,8 +4,6 @@ using System.IO;
 using System.IO.Compression;
 using System.Linq;
 using System.Xml.Linq;
-using ZenteLor.LinqExtension;
-using ZenteLor.Security;
 
 namespace ZenteLor.Packaging.V5
 {

@@ -5,9 +5,13 @@ using System.IO.Packaging;
 using System.Linq;
 using System.Text.RegularExpressions;
 using log4net;
+using ZenteLor.IO;
+using ZenteLor.Packaging.V8;
 
 namespace ZenteLor.Packaging.V6
 {
+    using PackagePart = System.IO.Packaging.PackagePart;
+
     public class V6Package : IOPCPackage, IDisposable
     {
         private static readonly ILog Log = LogManager.GetLogger("ZenteLor.Packaging");
@@ -219,7 +223,7 @@ namespace ZenteLor.Packaging.V6
             }
         }
 
-        public (byte[] Content, string meta) GetPartContentRaw(Pri partUri)
+        public (byte[] content, string meta) GetPartContentRaw(Pri partUri)
         {
             return (GetPartContent(partUri), string.Empty);
         }
@@ -316,7 +320,7 @@ namespace ZenteLor.Packaging.V6
             _package.Flush();
         }
 
-        public bool IsReadOnly => _package.IsReadOnly();
+        public bool IsReadOnly => _package.FileOpenAccess == FileAccess.Read;
 
         /// <summary>
         /// Add a relationship to the source

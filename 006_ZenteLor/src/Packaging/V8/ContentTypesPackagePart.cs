@@ -93,9 +93,8 @@ namespace ZenteLor.Packaging.V8
 				}
 			}
 
-			// Part_Internal is not set here, so TryGet will not see this override until the
-			// document is reloaded.
-			Document.Overrides.Add(new OverrideElement { ContentType = contentType, PartName = packagePart });
+			// Part_Internal is set too, so TryGet sees this override at once.
+			Document.Overrides.Add(new OverrideElement { ContentType = contentType, PartName = packagePart, Part_Internal = packagePart });
 		}
 
 		public void RemovePart(Pri packagePart)
@@ -119,7 +118,7 @@ namespace ZenteLor.Packaging.V8
 
 			public byte[] Serialize()
 			{
-				using (IO.MemoryStream stream = new IO.MemoryStream())
+				using (System.IO.MemoryStream stream = new System.IO.MemoryStream())
 				{
 					XmlSerializerNamespaces defaultNS = new XmlSerializerNamespaces();
 					// Registers the content-types namespace as the default so that elements are

@@ -34,8 +34,9 @@ namespace ZenteLor.Packaging.V8
         }
 
         /// <summary>
-        /// Reads run inside a transaction that is always rolled back, so opening never commits
-        /// anything, including the default table name that Init may store.
+        /// Outside a caller's transaction, Init runs in one of its own: committed on a writable
+        /// store, so the tables and the default table name it may create are kept, and rolled back
+        /// on a read-only one.
         /// </summary>
         private SqlOPCPackage(SqlDatabase store)
         {
@@ -50,10 +51,16 @@ namespace ZenteLor.Packaging.V8
                 try
                 {
                     Init(store);
+                    // A writable store keeps what Init created (content table, master key).
+                    if (!store.IsReadOnly)
+                    {
+                        transaction.Commit();
+                        transaction = null;
+                    }
                 }
                 finally
                 {
-                    transaction.Rollback();
+                    transaction?.Rollback();
                 }
             }
         }
@@ -74,10 +81,16 @@ namespace ZenteLor.Packaging.V8
                 try
                 {
                     Init(store);
+                    // A writable store keeps what Init created (content table, master key).
+                    if (!store.IsReadOnly)
+                    {
+                        transaction.Commit();
+                        transaction = null;
+                    }
                 }
                 finally
                 {
-                    transaction.Rollback();
+                    transaction?.Rollback();
                 }
             }
         }
@@ -444,7 +457,7 @@ namespace ZenteLor.Packaging.V8
             }
         }
 
-        public (byte[] Content, string meta) GetPartContentRaw(Pri uri)
+        public (byte[] content, string meta) GetPartContentRaw(Pri uri)
         {
             // A read-only database gets no transaction, and neither does one already in a
             // transaction.

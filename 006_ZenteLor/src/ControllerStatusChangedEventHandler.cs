@@ -1,0 +1,3 @@
+namespace ZenteLor;
+
+public delegate void ControllerStatusChangedEventHandler(object sender, ControllerStatusChangedEventArgs e);

@@ -1,0 +1,3 @@
+namespace ZenteLor;
+
+public delegate void CycleExecutedEventHandler(object sender, CycleExecutedEventArgs e);

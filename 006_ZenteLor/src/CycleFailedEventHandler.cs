@@ -1,0 +1,3 @@
+namespace ZenteLor;
+
+public delegate void CycleFailedEventHandler(object sender, CycleFailedEventArgs e);
