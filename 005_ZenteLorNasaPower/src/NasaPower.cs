@@ -25,11 +25,11 @@ namespace ZenteLor.NasaPower
         public HeaderClass Header { get; set; }
 
         /// <summary>
-        /// Declared as a two-dimensional array, so the "messages" field must be a nested JSON array
-        /// for deserialization to succeed.
+        /// Either a flat list of strings or nested arrays of Alert objects; every string in it is an
+        /// alert.
         /// </summary>
         [JsonProperty("messages")]
-        public Message[,] Messages { get; set; }
+        public JArray Messages { get; set; }
 
         [JsonProperty("times")]
         public TimeClass Times { get; set; }

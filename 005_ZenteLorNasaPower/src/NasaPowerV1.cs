@@ -218,9 +218,10 @@ namespace ZenteLor.NasaPower
             NasaPowerV1.ClimatologyTmpRow[] climatologyTmpRowArray = new NasaPowerV1.ClimatologyTmpRow[13];
             for (int index = 0; index < 13; ++index)
                 climatologyTmpRowArray[index] = new NasaPowerV1.ClimatologyTmpRow();
+            NasaPowerV1.Coor coordonate = new NasaPowerV1.Coor();
             if (featuresJObj != null)
             {
-                NasaPowerV1.GetCoordonateFromFeaturesJObj(featuresJObj);
+                coordonate = NasaPowerV1.GetCoordonateFromFeaturesJObj(featuresJObj);
                 foreach (JProperty parameter in NasaPowerV1.GetParametersJObj(featuresJObj))
                 {
                     string paramName = parameter.Name;
@@ -253,9 +254,9 @@ namespace ZenteLor.NasaPower
                 }
             }
             NasaPowerSinglePointClimatologyData.TableRow[] tableRows = ((IEnumerable<NasaPowerV1.ClimatologyTmpRow>)climatologyTmpRowArray).Select<NasaPowerV1.ClimatologyTmpRow, NasaPowerSinglePointClimatologyData.TableRow>((Func<NasaPowerV1.ClimatologyTmpRow, NasaPowerSinglePointClimatologyData.TableRow>) (r => r.ToRow())).ToArray<NasaPowerSinglePointClimatologyData.TableRow>();
-            double? Latitude = new double?(0.0);
-            double? Longitude = new double?(0.0);
-            double? Elevation = new double?(0.0);
+            double? Latitude = coordonate.lat;
+            double? Longitude = coordonate.lon;
+            double? Elevation = coordonate.ele;
             NasaPowerSinglePointClimatologyData.TableRow[] Table = tableRows;
             NasaPowerSinglePointClimatologyData singlePointClimatologyData = new NasaPowerSinglePointClimatologyData(Latitude, Longitude, Elevation, Table, null);
             return singlePointClimatologyData;
@@ -329,8 +330,8 @@ namespace ZenteLor.NasaPower
             valueTupleList.Add(new Tuple<string, string>("tempAverage", "DAILY"));
             valueTupleList.Add(new Tuple<string, string>("outputList", "JSON"));
             // The dates give the day as yyyyMMdd, matching the keys the parser expects back.
-            valueTupleList.Add(new Tuple<string, string>("startDate", startDate.ToString("yyyyMMdd")));
-            valueTupleList.Add(new Tuple<string, string>("endDate", endDate.ToString("yyyyMMdd")));
+            valueTupleList.Add(new Tuple<string, string>("startDate", startDate.ToString("yyyyMMdd", (IFormatProvider) invariantCulture)));
+            valueTupleList.Add(new Tuple<string, string>("endDate", endDate.ToString("yyyyMMdd", (IFormatProvider) invariantCulture)));
             valueTupleList.Add(new Tuple<string, string>("parameters", str));
             // "0.0###" always keeps at least one decimal and rounds to at most four decimals. For
             // example, 45 becomes "45.0" and 12.345678 becomes "12.3457". The invariant culture

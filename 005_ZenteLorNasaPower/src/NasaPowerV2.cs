@@ -11,6 +11,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using log4net;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 // ReSharper disable InconsistentNaming
 namespace ZenteLor.NasaPower
@@ -67,7 +68,8 @@ namespace ZenteLor.NasaPower
         }
 
         /// <summary>
-        /// Bounds are inclusive and are checked against the raw value before any unit scaling.
+        /// Bounds are inclusive. The pressure bounds are in kPa and are scaled to the unit of the
+        /// pressure read before the check.
         /// </summary>
         private const double TempLowerBound = -99;
         private const double TempUpperBound = 99;
@@ -183,7 +185,7 @@ namespace ZenteLor.NasaPower
                     using (var destinationStream = new MemoryStream())
                     {
                         await stream.CopyToAsync(destinationStream);
-                        outBuffer = destinationStream.GetBuffer();
+                        outBuffer = destinationStream.ToArray();
                     }
                 }
                 else
@@ -237,6 +239,9 @@ namespace ZenteLor.NasaPower
 
             // A header without an API version is reported as version "2".
             result.ServiceApiVersion = temporalDataResponse.Header?.Api?.Version ?? "2";
+            if (temporalDataResponse.Messages != null)
+                nasaPowerAlerts.AddRange(temporalDataResponse.Messages.Descendants().OfType<JValue>()
+                    .Where(v => v.Type == JTokenType.String).Select(v => (string)v));
 
             // When an elevation is supplied, the elevation-corrected pressure is the one read by
             // the first pressure branch.
@@ -260,7 +265,7 @@ namespace ZenteLor.NasaPower
                     precipitationMultiplier = 24;
                 }
 
-                var atmosphericPressureUnits = temporalDataResponse.Parameters.Values.FirstOrDefault(p => p.Name == AtmPressureCorrectedParam)?.Units;
+                var atmosphericPressureUnits = temporalDataResponse.Parameters.Values.FirstOrDefault(p => p.Name == atmPressureParam)?.Units;
                 var atmosphericPressureMultiplier = 1.0;
                 // Converts hPa to kPa. For example, 1013 hPa becomes 101.3.
                 if (atmosphericPressureUnits == AtmPressureUnitHPa)
@@ -292,9 +297,9 @@ namespace ZenteLor.NasaPower
 
                         // Each value goes only to the field for its own parameter. A value that
                         // fails its bounds or matches the fill value leaves that field null.
-                        if (name == atmPressureParam && IsValid(value, fillValue, AtmPressureLowerBound, AtmPressureUpperBound))
+                        if (name == atmPressureParam && IsValid(value, fillValue, AtmPressureLowerBound / atmosphericPressureMultiplier, AtmPressureUpperBound / atmosphericPressureMultiplier))
                         {
-                            row.AtmosphericPressure = value;
+                            row.AtmosphericPressure = value * atmosphericPressureMultiplier;
                         }
                         else if (name == AtmPressureCorrectedParam && IsValid(value, fillValue, AtmPressureLowerBound, AtmPressureUpperBound))
                         {
@@ -424,8 +429,8 @@ namespace ZenteLor.NasaPower
                     {
                             ("user","zentelor"),
                             ("community",InternalUtils.GetCommunityParameter(UserCommunity.RenewableEnergy)),
-                            ("start",startDate.ToString("yyyyMMdd")),
-                            ("end",endDate.ToString("yyyyMMdd")),
+                            ("start",startDate.ToString("yyyyMMdd", CultureInfo.InvariantCulture)),
+                            ("end",endDate.ToString("yyyyMMdd", CultureInfo.InvariantCulture)),
                             ("parameters",parameters),
                             ("latitude",latitude.ToString("0.0000", CultureInfo.InvariantCulture)),
                             ("longitude",longitude.ToString("0.0000", CultureInfo.InvariantCulture))
