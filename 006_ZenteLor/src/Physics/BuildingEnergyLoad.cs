@@ -66,10 +66,23 @@ namespace ZenteLor.Physics
 
         public class Unit : LinearUnit
         {
-            internal Unit(string name, string caption, double factor)
+            private readonly bool _isInverse;
+            private readonly double _factor;
+
+            /// <summary>
+            /// An inverse unit (area per load) converts by factor / x in both directions.
+            /// </summary>
+            internal Unit(string name, string caption, double factor, bool isInverse = false)
                 : base(typeof(BuildingEnergyLoad), name, caption, factor, 0)
             {
+                _isInverse = isInverse;
+                _factor = factor;
             }
+
+            public override double FromBaseUnit(double x) => _isInverse ? _factor / x : base.FromBaseUnit(x);
+            public override float FromBaseUnit(float x) => _isInverse ? (float)(_factor / x) : base.FromBaseUnit(x);
+            public override double ToBaseUnit(double x) => _isInverse ? _factor / x : base.ToBaseUnit(x);
+            public override float ToBaseUnit(float x) => _isInverse ? (float)(_factor / x) : base.ToBaseUnit(x);
 
             public static BuildingEnergyLoad operator *(double left, Unit right)
             {
@@ -94,10 +107,9 @@ namespace ZenteLor.Physics
 		public static readonly Unit BtuPerHourPerSquareFeet = new Unit("BtuPerHourPerSquareFeet", "{{xBtuPerHourPerSquareFeetSymbol}}", 0.31699833100000);
 
 		/// <summary>
-		/// This is an inverse measure (area per load) that is still scaled linearly by the factor,
-		/// with no reciprocal taken.
+		/// An inverse measure (area per load): 1 W/m² is 37855 ft² per refrigeration ton, 2 W/m² half of it.
 		/// </summary>
-		public static readonly Unit SquareFeetPerRt = new Unit("SquareFeetPerRt", "{{xCubicFeetPerRtSymbol}}", 37855.08894000000000000000);
+		public static readonly Unit SquareFeetPerRt = new Unit("SquareFeetPerRt", "{{xCubicFeetPerRtSymbol}}", 37855.08894000000000000000, true);
 
 		/// <summary>
 		/// 1 W/m² = 0.0264 refrigeration tons per 1000 ft².

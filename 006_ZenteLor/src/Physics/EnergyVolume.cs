@@ -128,9 +128,7 @@ namespace ZenteLor.Physics
 
         public override string ToString()
         {
-            // Prints the MJ/m³ value but appends the base unit name "Jm3", so the label does not
-            // match the number.
-            return ToMJm3.ToString() + BaseUnit.Name;
+            return ToMJm3.ToString() + MJm3.Name;
         }
     }
 }
