@@ -634,8 +634,25 @@ namespace ZenteLor.Store
                     }
 				}
 				// The index is flushed once, after all packages, to save the column changes made
-				// by UpdateColumns.
-				UpdateContentTableIndex();
+				// by UpdateColumns; like the packages, in a transaction of its own when none is open.
+				if (Db.IsInTransaction)
+				{
+					UpdateContentTableIndex();
+				}
+				else
+				{
+					StoreTransaction tx = Db.BeginTransaction();
+					try
+					{
+						UpdateContentTableIndex();
+						tx.Commit();
+					}
+					catch (Exception)
+					{
+						tx.Rollback();
+						throw;
+					}
+				}
 			}
 			foreach (var handle in tableHandles)
 			{
