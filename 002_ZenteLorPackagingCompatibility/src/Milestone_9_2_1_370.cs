@@ -1,4 +1,5 @@
 using System.ComponentModel.Composition;
+using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 using ZenteLor.Packaging;

@@ -1,16 +1,16 @@
 using System;
 using System.ComponentModel.Composition;
+using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 
 namespace ZenteLor.Packaging.Compatibility
 {
     /// <summary>
-    /// MEF export picked up as a project milestone; the Version metadata string uses underscores
-    /// here, unlike the dotted form of the other milestones.
+    /// MEF export picked up as a project milestone.
     /// </summary>
     [Export(typeof(IPackageProjectMilestone))]
-    [ExportMetadata("Version", "9_3_1_26")]
+    [ExportMetadata("Version", "9.3.1.26")]
     public class Milestone_9_3_1_026 : IPackageProjectMilestone
     {
         /// <summary>

@@ -1,6 +1,7 @@
 using ZenteLor.Packaging;
 using System;
 using System.ComponentModel.Composition;
+using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 

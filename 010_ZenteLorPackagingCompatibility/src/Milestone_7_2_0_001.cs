@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel.Composition;
+using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 using ZenteLor.Packaging;
