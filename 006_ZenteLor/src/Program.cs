@@ -88,10 +88,12 @@ public static class Program
 
 			application.Start();
 
-			// ZenteLorExpert.exe appends "-expert" last, so a file given by the user comes first.
-			if (args.Length > 0 && !args[0].StartsWith("-"))
+			// The project file is the first argument that is not a switch: "-expert <file>", or the
+			// user's file first when ZenteLorExpert.exe appends "-expert" last.
+			var file = args.FirstOrDefault(a => !a.StartsWith("-"));
+			if (file != null)
 			{
-				LoadProject(application, args[0]);
+				LoadProject(application, file);
 			}
 		}
 		return 0;
@@ -99,8 +101,7 @@ public static class Program
 
 	/// <summary>
 	/// Loads the file into a new project, added to the open projects when it loads. It is loaded
-	/// here directly rather than through the project's controller: there is no window to keep
-	/// responsive, and a failure stays in this thread.
+	/// through the project's controller, as the model's elements register with it on its thread.
 	/// </summary>
 	private static void LoadProject(FrontEndApplication application, string path)
 	{
@@ -114,7 +115,7 @@ public static class Program
 		var project = application.OpenProjects.AddNew();
 		try
 		{
-			var result = project.LoadFile(new DeserializationParameter(path));
+			var result = project.ExecuteLoadFile(path);
 			if (result.IsSuccess)
 			{
 				application.OpenProjects.Add(project);
