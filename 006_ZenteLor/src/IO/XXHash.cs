@@ -11,8 +11,8 @@ namespace ZenteLor.IO
     /// </summary>
     public static class XXHash
     {
-        private static readonly IxxHash XXHash64 = xxHashFactory.Instance.Create(new xxHashConfig {  HashSizeInBits = 64 });
-        private static readonly IxxHash XXHash32 = xxHashFactory.Instance.Create(new xxHashConfig { HashSizeInBits = 32 });
+        internal static readonly IxxHash XXHash64 = xxHashFactory.Instance.Create(new xxHashConfig {  HashSizeInBits = 64 });
+        internal static readonly IxxHash XXHash32 = xxHashFactory.Instance.Create(new xxHashConfig { HashSizeInBits = 32 });
 
         public static string ComputeXXHash64(byte[] data)
         {
