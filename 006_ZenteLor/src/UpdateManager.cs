@@ -42,7 +42,7 @@ namespace ZenteLor {
 
         public static Boolean DownloadLatestSoftwareVersion(this IFrontEndApplication application) {
             // The server is queried only when the user allows internet access.
-            if (WebUserOptions.GetInternetOption(application.User) == WebUserOptions.InternetOption.Connect) {
+            if (WebUserOptions.GetInternetOption(application.User) == InternetOption.Enabled) {
                 try {
                     DateTime lastQueryTime = ((IConfigCollection)application.User).GetValue("UpdateManager.LastDownloadTime", DateTime.MinValue);
                     TimeSpan timedeltaSinceLastQuery = DateTime.Now - lastQueryTime;

@@ -7,20 +7,13 @@ namespace ZenteLor;
 /// </summary>
 public static class WebUserOptions
 {
-	public enum InternetOption
-	{
-		Connect,
-
-		NoConnection,
-	}
-
 	private const String InternetOptionKey = "WebUser.InternetOption";
 
 	/// <summary>
-	/// Connect until the user has chosen otherwise.
+	/// Enabled until the user has chosen otherwise.
 	/// </summary>
 	public static InternetOption GetInternetOption(IUser user)
 	{
-		return user.GetValue(InternetOptionKey, InternetOption.Connect);
+		return user.GetValue(InternetOptionKey, InternetOption.Enabled);
 	}
 }

@@ -38,7 +38,7 @@ namespace ZenteLor.Tests
             user.SetValue("Flag", true);
             user.SetValue("Ratio", 0.25);
             user.SetValue("When", when);
-            user.SetValue("Option", (int)WebUserOptions.InternetOption.NoConnection);
+            user.SetValue("Option", (int)InternetOption.Disabled);
             user.SetValue("Flag", null);
 
             var reread = new TestUser(user.DataDirectory);
@@ -46,7 +46,7 @@ namespace ZenteLor.Tests
             Assert.Equal(42, reread.GetValue("Number", 0));
             Assert.Equal(0.25, reread.GetValue("Ratio", 0.0));
             Assert.Equal(when, reread.GetValue("When", DateTime.MinValue));
-            Assert.Equal(WebUserOptions.InternetOption.NoConnection, reread.GetValue("Option", WebUserOptions.InternetOption.Connect));
+            Assert.Equal(InternetOption.Disabled, reread.GetValue("Option", InternetOption.Enabled));
             // Removed keys and values of another type give the default.
             Assert.True(reread.GetValue("Flag", true));
             Assert.Equal(-1.0, reread.GetValue("Number", -1.0));

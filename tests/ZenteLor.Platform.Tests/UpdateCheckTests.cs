@@ -53,7 +53,7 @@ namespace ZenteLor.Tests
         public void NoRequestWhenTheUserAllowsNoConnection()
         {
             var app = new TestApplication();
-            app.User.SetValue("WebUser.InternetOption", (int)WebUserOptions.InternetOption.NoConnection);
+            app.User.SetValue("WebUser.InternetOption", (int)InternetOption.Disabled);
             File.WriteAllText(_versionFile, new Version(app.Environment.InstallVersion.Major + 1, 0).ToString());
 
             Assert.True(app.DownloadLatestSoftwareVersion());
