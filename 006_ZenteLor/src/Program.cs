@@ -66,7 +66,7 @@ public static class Program
 	/// <summary>
 	/// Scans ZenteLor.exe and every DLL of &lt;bin&gt;/Extensions for plug-ins.
 	/// </summary>
-	private static void InitializePlugins(Plugins plugins, ApplicationEnvironment environment)
+	public static void InitializePlugins(Plugins plugins, ApplicationEnvironment environment)
 	{
 		var assemblies = new List<Assembly> { typeof(Program).Assembly };
 		var extensions = Path.Combine(environment.BinPath, DeploymentConstants.ExtensionsFolder);

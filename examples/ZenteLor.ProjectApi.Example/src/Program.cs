@@ -1,10 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using ZenteLor;
-using ZenteLor.Deployment;
 using ZenteLor.Logging;
 using ZenteLor.Model;
 using ZenteLor.Packaging;
@@ -37,8 +35,7 @@ public static class Program
 		using (var application = new FrontEndApplication(environment, plugins, new ApplicationUser()))
 		{
 			BraraNo.Instance = application;
-			var extensions = Path.Combine(environment.BinPath, DeploymentConstants.ExtensionsFolder);
-			plugins.Initialize(new[] { typeof(Project).Assembly }.Concat(Directory.GetFiles(extensions, "*.dll").Select(Assembly.LoadFrom)).ToList());
+			ZenteLor.Program.InitializePlugins(plugins, environment);
 			CoreInit.Init(application);
 			application.Start();
 			Console.WriteLine($"Plug-ins: serializer {ProjectSerializerMetadata.Instance.GetType().Name}, mediators " +
