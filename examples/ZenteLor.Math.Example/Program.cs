@@ -44,12 +44,14 @@ internal static class Program
 
         var ci = CultureInfo.InvariantCulture;
         Console.WriteLine($"model       {model.Caption}");
-        Console.WriteLine($"equation    {model.FunctionString(regression.Coefficients, ci)}");
-        Console.WriteLine($"solved      {regression.IsSolved} after {regression.IterationCount} iteration(s), {regression.ObservationCount} observations");
         if (regression.Parameters is null)
         {
+            Console.WriteLine($"solved      False: the fit was not solved, {rows.Length} observations");
             return 1;
         }
+
+        Console.WriteLine($"equation    {model.FunctionString(regression.Coefficients, ci)}");
+        Console.WriteLine($"solved      {regression.IsSolved} after {regression.IterationCount} iteration(s), {regression.ObservationCount} observations");
 
         Console.WriteLine("coef        value          std.error      t              p");
         foreach (var p in regression.Parameters)

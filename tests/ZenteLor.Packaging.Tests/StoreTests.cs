@@ -100,8 +100,8 @@ namespace ZenteLor.Packaging.Tests
                 Assert.Equal("application/x-test", package.GetPartContentType("/data/values.bin"));
 
                 var master = new MasterTable(db);
-                master.SetValue("version", "2.0.0.0");
-                Assert.Equal("2.0.0.0", master.GetValue("version"));
+                master.SetValue("author", "tester");
+                Assert.Equal("tester", master.GetValue("author"));
                 package.Flush();
                 tx.Commit();
             }

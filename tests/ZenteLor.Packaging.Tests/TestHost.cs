@@ -82,7 +82,7 @@ namespace ZenteLor.Packaging.Tests
     {
         /// <summary>
         /// The version this serializer writes into the project part: later than every milestone
-        /// (ZenteLor.exe carries no version of its own here, 0.0.0.0).
+        /// (ZenteLor.exe carries the product version, 9.1.0.98).
         /// </summary>
         public const string CurrentVersion = "11.0.0.0";
 

@@ -89,8 +89,9 @@ namespace ZenteLor.Store
 		/// <param name="value">value</param>
 		public void SetValue(string key, string value)
 		{
-			// REPLACE: an existing key gets the new value (key is the primary key).
-			var sql = "REPLACE INTO \"" + Definition.TableName + "\" (\"" + KeyCol.Name + "\", \"" + ValueCol.Name + "\" ) VALUES ( @key ,@value )";
+			// Plain INSERT, never an update: setting an existing key relies on the key column's
+			// definition to reject or duplicate it.
+			var sql = "INSERT INTO \"" + Definition.TableName + "\" (\"" + KeyCol.Name + "\", \"" + ValueCol.Name + "\" ) VALUES ( @key ,@value )";
 
 			using (var cmd = SqlDatabase.GetCommand(sql))
 			{

@@ -11,7 +11,7 @@ using ZenteLor.ProjectApi.Example.Model;
 
 /// <summary>
 /// Plays the desktop front end on the back end's project API: ZenteLor.ProjectApi.Example &lt;project file&gt;.
-/// Creates a building project, edits it through transitions, undoes and redoes, binds the room's
+/// Checks for an update, creates a building project, edits it through transitions, undoes and redoes, binds the room's
 /// outdoor temperature to the site's, saves (twice, keeping history), closes, loads the file back,
 /// prints its values and revisions, and saves a copy as a template beside it.
 /// </summary>
@@ -38,6 +38,9 @@ public static class Program
 			ZenteLor.Program.InitializePlugins(plugins, environment);
 			CoreInit.Init(application);
 			application.Start();
+			// The update check a front end makes at start (UpdateVersionFileUrl in the .config).
+			var upToDate = application.DownloadLatestSoftwareVersion();
+			Console.WriteLine($"Update check: {(upToDate ? "up to date" : "not up to date")}, latest version {UpdateManager.GetLatestVersion(application)}");
 			Console.WriteLine($"Plug-ins: serializer {ProjectSerializerMetadata.Instance.GetType().Name}, mediators " +
 				string.Join(", ", plugins.All(typeof(MediatorMetadata)).Where(m => m.ElementType.Assembly == typeof(BuildingModel).Assembly).Select(m => m.ElementType.Name)));
 
