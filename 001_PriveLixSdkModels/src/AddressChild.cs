@@ -17,7 +17,7 @@ namespace PriveLix.Sdk.Models
         /// </summary>
         public AddressChild()
         {
-            // Unlike the other constructor, this one gives Line3 no non-null default; it stays
+            // Like the other constructor, this one gives Line3 no non-null default; it stays
             // null here.
             CustomInit();
         }
@@ -38,10 +38,10 @@ namespace PriveLix.Sdk.Models
         /// 75002</param>
         /// <param name="latitude">latitude of address</param>
         /// <param name="longitude">longitude of address</param>
-        public AddressChild(int? addressTypeId = default(int?), string line1 = default(string), string line2 = default(string), string line3 = "Æ", string city = default(string), string state = default(string), string country = default(string), string postalCode = default(string), double? latitude = default(double?), double? longitude = default(double?))
+        public AddressChild(int? addressTypeId = default(int?), string line1 = default(string), string line2 = default(string), string line3 = default(string), string city = default(string), string state = default(string), string country = default(string), string postalCode = default(string), double? latitude = default(double?), double? longitude = default(double?))
         {
-            // Only the line3 parameter has a non-null default, so an AddressChild built with this
-            // constructor has Line3 filled in unless the caller passes one.
+            // Every parameter defaults to null, so an AddressChild built with this
+            // constructor has Line3 null unless the caller passes one.
             AddressTypeId = addressTypeId;
             Line1 = line1;
             Line2 = line2;
