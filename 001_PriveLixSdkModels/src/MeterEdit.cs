@@ -22,7 +22,7 @@ namespace PriveLix.Sdk.Models
         /// <summary>
         /// Initializes a new instance of the MeterEdit class.
         /// </summary>
-        public MeterEdit(string meterCode, string meterInfo, int placeId, int commodityId, int meterTimeZoneId, bool active, AddressChild address = default(AddressChild), string billEntryNote = default(string), bool? includeInEnergyStar = default(bool?), int? primaryUseId = default(int?), IDictionary<string, string> properties = default(IDictionary<string, string>), int? useUnitId = default(int?), int? demandUnitId = default(int?), string meterDescription = "Æ")
+        public MeterEdit(string meterCode, string meterInfo, int placeId, int commodityId, int meterTimeZoneId, bool active, AddressChild address = default(AddressChild), string billEntryNote = default(string), bool? includeInEnergyStar = default(bool?), int? primaryUseId = default(int?), IDictionary<string, string> properties = default(IDictionary<string, string>), int? useUnitId = default(int?), int? demandUnitId = default(int?), string meterDescription = default(string))
         {
             // PlaceId, CommodityId, MeterTimeZoneId and Active are non-nullable. They are always
             // serialized, and are sent as 0 or false if never set.
@@ -39,9 +39,9 @@ namespace PriveLix.Sdk.Models
             Properties = properties;
             UseUnitId = useUnitId;
             DemandUnitId = demandUnitId;
-            // The constructor's default MeterDescription is a non-null string, so an instance
-            // built here sends a description unless null is passed. An instance built with the
-            // parameterless constructor starts with null instead.
+            // The constructor's default MeterDescription is null, so an instance built here
+            // sends a description only when one is passed. An instance built with the
+            // parameterless constructor also starts with null.
             MeterDescription = meterDescription;
         }
 
