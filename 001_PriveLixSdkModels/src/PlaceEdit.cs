@@ -19,7 +19,7 @@ namespace PriveLix.Sdk.Models
         /// <summary>
         /// Initializes a new instance of the PlaceEdit class.
         /// </summary>
-        public PlaceEdit(string placeCode, string placeInfo, int parentPlaceId, int placeTypeId, int? primaryUseId = default(int?), System.DateTime? buildDate = default(System.DateTime?), AddressChild address = default(AddressChild), string weatherStationCode = default(string), string placeDescription = "Æ")
+        public PlaceEdit(string placeCode, string placeInfo, int parentPlaceId, int placeTypeId, int? primaryUseId = default(int?), System.DateTime? buildDate = default(System.DateTime?), AddressChild address = default(AddressChild), string weatherStationCode = default(string), string placeDescription = default(string))
         {
             // PlaceCode and PlaceInfo are required, yet the constructor assigns them without any
             // check. Validate enforces the rule, so call it before sending.
@@ -33,8 +33,8 @@ namespace PriveLix.Sdk.Models
             BuildDate = buildDate;
             Address = address;
             WeatherStationCode = weatherStationCode;
-            // PlaceDescription defaults to a fixed non-empty value when it is not supplied.
-            // Passing null explicitly leaves it null, and Validate then skips it.
+            // PlaceDescription defaults to null when it is not supplied.
+            // A null value leaves it unset, and Validate then skips it.
             PlaceDescription = placeDescription;
         }
 
@@ -158,8 +158,8 @@ namespace PriveLix.Sdk.Models
             }
             if (PlaceDescription != null)
             {
-                // PlaceDescription allows up to 4000 characters. The default value passes because
-                // it is non-empty and far shorter than the limit.
+                // PlaceDescription allows up to 4000 characters. The default value is null and
+                // is not checked here.
                 if (PlaceDescription.Length > 4000)
                 {
                     throw new ValidationException(ValidationRules.MaxLength, "PlaceDescription", 4000);

@@ -53,6 +53,12 @@ namespace PriveLix.Sdk.Tests
             Assert.Equal(account.Meters[0].StartDate, back.Meters[0].StartDate);
             Assert.Equal(account.CreatedDate, back.CreatedDate);
             Assert.Equal(DateTimeKind.Utc, back.CreatedDate.Value.Kind);
+
+            // Optional fields a constructor is not given stay out of the request body.
+            var place = SafeJsonConvert.SerializeObject(new PlaceEdit("P1", "Plant", 1, 2, address: new AddressChild(line1: "1 Main")), settings);
+            Assert.Contains("\"line1\": \"1 Main\"", place);
+            Assert.DoesNotContain("placeDescription", place);
+            Assert.DoesNotContain("line3", place);
         }
     }
 }
