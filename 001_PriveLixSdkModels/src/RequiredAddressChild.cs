@@ -38,7 +38,7 @@ namespace PriveLix.Sdk.Models
         /// <param name="longitude">Optional. This will be recalculated based
         /// on the address. Valid range: -180 through 180.
         /// </param>
-        public RequiredAddressChild(string country, string postalCode = default(string), int? addressTypeId = default(int?), string line1 = default(string), string line2 = default(string), string line3 = "Æ", string city = default(string), string state = default(string), double? latitude = default(double?), double? longitude = default(double?))
+        public RequiredAddressChild(string country, string postalCode = default(string), int? addressTypeId = default(int?), string line1 = default(string), string line2 = default(string), string line3 = default(string), string city = default(string), string state = default(string), double? latitude = default(double?), double? longitude = default(double?))
         {
             // Every constructor argument is stored exactly as given; nothing is trimmed, defaulted
             // or checked until Validate runs.
@@ -47,8 +47,8 @@ namespace PriveLix.Sdk.Models
             AddressTypeId = addressTypeId;
             Line1 = line1;
             Line2 = line2;
-            // Unlike the other optional address fields, Line3 defaults to a one-character string
-            // rather than null when the caller omits it, so it is serialized with a value.
+            // Like the other optional address fields, Line3 defaults to null when the caller
+            // omits it.
             Line3 = line3;
             City = city;
             State = state;
