@@ -53,7 +53,7 @@ namespace ZenteLor.Packaging.Compatibility
                 // the training line.
                 newLine.SetAttributeValue("cuid", "");
 
-                XElement xentElement = new XElement("XEntry");
+                XElement xentElement = new XElement(element.Name, element.Attributes().Select(a => a.Value == CostsIDs.Balance.TraComm.ToString() ? new XAttribute(a.Name, CostsIDs.Balance.ElectricalInfrastructure) : new XAttribute(a)));
                 xentElement.Add(newLine);
                 // The new line is inserted right after its source entry, so the order of cost
                 // lines is kept.

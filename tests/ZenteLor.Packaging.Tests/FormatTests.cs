@@ -93,9 +93,9 @@ namespace ZenteLor.Packaging.Tests
                 Assert.Equal(("3", "{{Office}}"), ((string)entry.Attribute("key"), (string)entry.Attribute("value")));
                 // 010 (8.0.0.6): the Info to PerformanceHub binding is retargeted.
                 Assert.Equal("PerformanceHub.ProjectInfo", model.Relations.First(r => r.Source == "Info" && r.Destination == "PerformanceHub").Bindings[0].DestinationPath);
-                // 002 (9.0.3.387): an electrical infrastructure line follows the training line (its
-                // new XEntry is written without the core namespace).
-                var lines = model.Documents["Cost"].Descendants().Where(x => x.Name.LocalName == "XEntry").Select(x => (string)x.Elements().First().Attribute("Id"));
+                // 002 (9.0.3.387): an electrical infrastructure line follows the training line, in
+                // an XEntry of the core namespace like its own.
+                var lines = model.Documents["Cost"].Descendants(core + "XEntry").Select(x => (string)x.Elements().First().Attribute("Id"));
                 Assert.Equal(new[] { "TraComm", "ElectricalInfrastructure" }, lines);
             }
 
