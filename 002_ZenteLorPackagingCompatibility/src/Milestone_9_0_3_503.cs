@@ -88,8 +88,9 @@ namespace ZenteLor.Packaging.Compatibility
             meteringInfoXml.SetAttributeValue("MeterIdentifier", meterIdentifier);
 
             (int itemType, string ud) = GetMeteredItem(elec);
-            meteringInfoXml.SetAttributeValue("MeteredItem", itemType);
-            meteringInfoXml.SetAttributeValue("MeteredItemUD", ud);
+            XElement fuelMeteringXml = meteringInfoXml.Descendants(xStartUpnamespace + "FuelMeteringInformation").First();
+            fuelMeteringXml.SetAttributeValue("MeteredItem", itemType);
+            fuelMeteringXml.SetAttributeValue("MeteredItemUD", ud);
 
             var meteringFullXml = new XElement(xStartUpnamespace + "pi.Metering");
             meteringFullXml.Add(meteringInfoXml);
