@@ -51,13 +51,13 @@ namespace ZenteLor.Packaging.Compatibility
                         xentryElm.Add(oldElm);
                         var xListElm = new XElement(coreNamespace + "XList", new XAttribute("seed", string.Empty), new XAttribute("absCount", "1"));
                         xListElm.Add(xentryElm);
-                        // These container element names have no namespace, unlike the energy-model
-                        // elements around them, so any lookup of them must use the bare name.
-                        var containerRateToolModelContainerRateToolModelsElm = new XElement("ToolRateContainerModel.RateToolModels");
+                        // These container elements sit in the energy-model namespace, like the
+                        // elements around them.
+                        var containerRateToolModelContainerRateToolModelsElm = new XElement(energyNamespace + "ToolRateContainerModel.RateToolModels");
                         containerRateToolModelContainerRateToolModelsElm.Add(xListElm);
-                        var containerRateToolModelElm = new XElement("ToolRateContainerModel", new XAttribute("cuid", string.Empty));
+                        var containerRateToolModelElm = new XElement(energyNamespace + "ToolRateContainerModel", new XAttribute("cuid", string.Empty));
                         containerRateToolModelElm.Add(containerRateToolModelContainerRateToolModelsElm);
-                        var finalElm = new XElement("EEMFuel.ToolRateContainer");
+                        var finalElm = new XElement(energyNamespace + "EEMFuel.ToolRateContainer");
                         finalElm.Add(containerRateToolModelElm);
                         element.Add(finalElm);
                     }
