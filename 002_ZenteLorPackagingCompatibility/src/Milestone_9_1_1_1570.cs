@@ -3,6 +3,7 @@ using ZenteLor.Physics;
 using ZenteLor.UserReport;
 using System;
 using System.ComponentModel.Composition;
+using System.Globalization;
 using System.Linq;
 using System.Xml.Linq;
 
@@ -48,9 +49,9 @@ namespace ZenteLor.Packaging.Compatibility
                 return;
             }
 
-            // The old value counts days, e.g. "2" becomes two days. Parsing follows the current
+            // The old value counts days, e.g. "2" becomes two days. Parsing follows the invariant
             // culture and throws on text that is not a number.
-            Duration duration = double.Parse(daysOfAutonomy) * Duration.Day;
+            Duration duration = double.Parse(daysOfAutonomy, CultureInfo.InvariantCulture) * Duration.Day;
             batterModel.SetAttributeValue("DaysOfAutonomy", duration.GetXmlString());
             batterModel.SetAttributeValue("DurationUnit", Duration.Day.GetXmlString());
         }
