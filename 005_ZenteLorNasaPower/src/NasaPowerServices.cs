@@ -143,9 +143,9 @@ namespace ZenteLor.NasaPower
                     jsonFile.LastWriteTime.Date == today)
                 {
                     result = JsonConvert.DeserializeObject<ServiceMetadata>(File.ReadAllText(jsonFile.FullName));
-                    // A file that exists but deserializes to null still counts as local, so no
-                    // service request is made. The method then returns null.
-                    isFromLocal = true;
+                    // A file that exists but deserializes to null does not count as local, so the
+                    // service is requested instead.
+                    isFromLocal = result != null;
                 }
             }
             catch(Exception)
@@ -162,8 +162,9 @@ namespace ZenteLor.NasaPower
                     // Timeout on NasaPowerTemporalRequest is not applied here.
                     HttpClient client = new HttpClient { Timeout = new TimeSpan(0,0,15) };
                     var response = await client.GetAsync(Properties.Settings.Default.MetadataUrl, ct);
-                    // The status code is not checked, so an error body reaches the deserializer.
-                    // It falls back only if parsing throws.
+                    // An error status code throws here, so it falls back on the internal value
+                    // without reaching the deserializer.
+                    response.EnsureSuccessStatusCode();
                     var jsonRaw = Encoding.UTF8.GetString(await response.Content.ReadAsByteArrayAsync());
                     result = JsonConvert.DeserializeObject<ServiceMetadata>(jsonRaw);
                     try
