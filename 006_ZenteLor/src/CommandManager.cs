@@ -787,6 +787,9 @@ namespace ZenteLor
 
                     // Nétoyage du contexte d'exécution
                     _currentExecution = null;
+
+                    if (!continueExecution)
+                        break;
                 }
 
                 _briefTimer.Dispose();

@@ -115,6 +115,30 @@ namespace ZenteLor.Core.Tests
         }
 
         [Fact]
+        public void AnInvalidatedStepEndsAMultiStepRollBack()
+        {
+            var project = new Project();
+            var controller = project.Controller;
+            var log = new ControllerLog(controller);
+            var order = new List<string>();
+            var a = Transition.CreateNew(() => order.Add("do A"), () => order.Add("undo A"));
+            var b = Transition.CreateNew(() => order.Add("do B"), () => { order.Add("undo B"); controller.Invalidate("locked"); });
+            foreach (var t in new[] { a, b, Transition.CreateNew(() => order.Add("do C"), () => order.Add("undo C")) })
+            {
+                controller.Execute(t);
+                log.WaitCycle();
+            }
+
+            controller.RollBack(a);
+            log.WaitCycle();
+
+            Assert.Equal(new[] { "do A", "do B", "do C", "undo C", "undo B" }, order);
+            Assert.Empty(controller.RedoElements);
+            project.Close();
+            GC.KeepAlive(log);
+        }
+
+        [Fact]
         public void InvalidatedTransitionStaysOutOfHistory()
         {
             var project = new Project();
