@@ -416,8 +416,8 @@ namespace ZenteLor
                     }
 
                     // Example: values {A,B,C} with current C gives index (2+1)%3 = 0, so A. A null
-                    // current value makes v.Equals throw.
-                    _newValue = _values[(_values.IndexOfFirst(v => v.Equals(_previousValue)) + 1) % _values.Length];
+                    // current value or null entry is compared with the static Equals.
+                    _newValue = _values[(_values.IndexOfFirst(v => Equals(v, _previousValue)) + 1) % _values.Length];
                 }
 
                 _propertyAccessor.Write(_modelElement, _newValue);
