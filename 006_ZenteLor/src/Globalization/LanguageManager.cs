@@ -396,9 +396,13 @@ namespace ZenteLor.Globalization
             {
                 // The cache holds only active-language sentences, so it must be emptied before the
                 // switch.
-                ActiveLanguageCache.Clear();
-                LanguageInfo old = _activeLanguage;
-                _activeLanguage = value;
+                LanguageInfo old;
+                lock (ThreadLock)
+                {
+                    ActiveLanguageCache.Clear();
+                    old = _activeLanguage;
+                    _activeLanguage = value;
+                }
                 LanguageInfo newLang = value;
 
                 // With a null user the change still happens and the event is still raised, but it
