@@ -39,6 +39,18 @@ namespace ZenteLor.Globalization
 		/// </summary>
 		public string ToString(SentencePresentations option, bool isRightToLeft)
 		{
+			var flagMask = SentencePresentations.Unbreakable | SentencePresentations.NoLineBreak | SentencePresentations.AddEllipsis;
+			if ((option & flagMask) != 0 && option != SentencePresentations.Unbreakable
+				&& option != SentencePresentations.NoLineBreak && option != SentencePresentations.AddEllipsis)
+			{
+				var result = new Sentence(ToString(option & ~flagMask, isRightToLeft));
+				foreach (var flag in new[] { SentencePresentations.Unbreakable, SentencePresentations.NoLineBreak, SentencePresentations.AddEllipsis })
+				{
+					if ((option & flag) != 0)
+						result = new Sentence(result.ToString(flag, isRightToLeft));
+				}
+				return result._value;
+			}
 			switch (option)
 			{
 				case SentencePresentations.Default:
