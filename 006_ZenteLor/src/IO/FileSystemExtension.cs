@@ -234,7 +234,7 @@ namespace ZenteLor.IO
         public static Stream Create(string path)
         {
             var parent = Path.GetDirectoryName(path);
-            if (!Directory.Exists(parent))
+            if (!string.IsNullOrEmpty(parent) && !Directory.Exists(parent))
             {
                 Directory.CreateDirectory(parent);
             }
@@ -245,7 +245,7 @@ namespace ZenteLor.IO
         public static FileStream Open(string path, FileMode mode, FileAccess access, FileShare share = FileShare.None)
         {
             var parent = Path.GetDirectoryName(path);
-            if (!Directory.Exists(parent))
+            if (!string.IsNullOrEmpty(parent) && !Directory.Exists(parent))
             {
                 Directory.CreateDirectory(parent);
             }
