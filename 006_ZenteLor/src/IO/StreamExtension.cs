@@ -9,49 +9,63 @@ namespace ZenteLor.IO
     public static class StreamExtension
     {
         /// <summary>
-        /// Each reader does one Read without checking the count, so a short read leaves the
-        /// remaining bytes zero; byte order follows BitConverter, little-endian on Windows.
+        /// Each reader reads until the value is complete and throws at end of stream;
+        /// byte order follows BitConverter, little-endian on Windows.
         /// </summary>
         public static float ReadSingle(this Stream stream)
         {
             var data = new byte[sizeof(float)];
-            stream.Read(data, 0, data.Length);
+            ReadFull(stream, data);
             return BitConverter.ToSingle(data, 0);
         }
 
         public static double ReadDouble(this Stream stream)
         {
             var data = new byte[sizeof(double)];
-            stream.Read(data, 0, data.Length);
+            ReadFull(stream, data);
             return BitConverter.ToDouble(data, 0);
         }
 
         public static int ReadInt32(this Stream stream)
         {
             var data = new byte[sizeof(int)];
-            stream.Read(data, 0, data.Length);
+            ReadFull(stream, data);
             return BitConverter.ToInt32(data, 0);
         }
 
         public static uint ReadUInt32(this Stream stream)
         {
             var data = new byte[sizeof(uint)];
-            stream.Read(data, 0, data.Length);
+            ReadFull(stream, data);
             return BitConverter.ToUInt32(data, 0);
         }
 
         public static short ReadInt16(this Stream stream)
         {
             var data = new byte[sizeof(short)];
-            stream.Read(data, 0, data.Length);
+            ReadFull(stream, data);
             return BitConverter.ToInt16(data, 0);
         }
 
         public static ushort ReadUInt16(this Stream stream)
         {
             var data = new byte[sizeof(ushort)];
-            stream.Read(data, 0, data.Length);
+            ReadFull(stream, data);
             return BitConverter.ToUInt16(data, 0);
+        }
+
+        private static void ReadFull(Stream stream, byte[] data)
+        {
+            var offset = 0;
+            while (offset < data.Length)
+            {
+                var read = stream.Read(data, offset, data.Length - offset);
+                if (read <= 0)
+                {
+                    throw new EndOfStreamException();
+                }
+                offset += read;
+            }
         }
 
         /// <summary>
