@@ -95,6 +95,8 @@ namespace ZenteLor.Model.Internal
 
                         return true;
                     }
+
+                    continue;
                 }
 
                 if (_propertyDicValueEnumerator is not null && _propertyDicKeyEnumerator is not null)
@@ -119,6 +121,8 @@ namespace ZenteLor.Model.Internal
 
                         return true;
                     }
+
+                    continue;
                 }
 
                 // For direct values, the index is reset to null.
