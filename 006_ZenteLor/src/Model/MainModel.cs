@@ -342,7 +342,14 @@ namespace ZenteLor.Model
                 {
                     relation.Flagged = true;
                 }
-                PerformCalculation();
+                try
+                {
+                    PerformCalculation();
+                }
+                finally
+                {
+                    _inExecution = null;
+                }
             }
 
             IsNewBlankTemplate = false;
