@@ -60,9 +60,12 @@ namespace ZenteLor.Model
                 {
                     foreach (var alias in metadata.Aliases)
                     {
-                        // Alias namespaces are looked up without being created, so an alias must
-                        // use a namespace already registered by an earlier mediator or by this
-                        // one's own namespace; otherwise KeyNotFoundException is thrown.
+                        // An alias namespace's inner table is created the first time that namespace is seen.
+                        if (!_namespaceIndex.ContainsKey(alias.Namespace))
+                        {
+                            _namespaceIndex.Add(alias.Namespace, new Dictionary<string, MediatorMetadata>());
+                        }
+
                         if (_namespaceIndex[alias.Namespace].ContainsKey(alias.ElementName))
                         {
                             throw new Exception($"Mediator has a duplicate element name \"{alias.ElementName}\" for namespace \"{alias.Namespace}\"");
