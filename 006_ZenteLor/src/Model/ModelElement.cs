@@ -107,11 +107,16 @@ using System.Linq;
 
          if (State == ElementState.Active)
          {
-            // If PerformCalculation throws, _changing stays true and every later calculation and
-            // notification on this element is skipped.
+            // _changing is cleared again even when PerformCalculation throws.
             _changing = true;
-            PerformCalculation();
-            _changing = false;
+            try
+            {
+               PerformCalculation();
+            }
+            finally
+            {
+               _changing = false;
+            }
 
             OnModelCalculated();
          }
