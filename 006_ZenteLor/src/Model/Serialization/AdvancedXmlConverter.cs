@@ -317,6 +317,11 @@ namespace ZenteLor.Model.Serialization
                 return ReadUIntArray(value);
             }
 
+            if (typeof (IEnumerable<UInt64>).IsAssignableFrom(expectedType))
+            {
+                return ReadULongArray(value);
+            }
+
             throw new ArgumentException("Expected type is not supported", "expectedType");
         }
 
