@@ -244,20 +244,22 @@ namespace ZenteLor.Model.Serialization
 
                 if (propertyElement != null)
                 {
+                    var children = GetContentElements(propertyElement);
+
                     // Check if there is any child (ignore XComment)
-                    if (!propertyElement.Elements().Any())
+                    if (!children.Any())
                     {
                         return GetDefault(expectedType, defaultValue);
                     }
 
                     // When a non-collection property has several children, only the first is used;
                     // the rest are logged and ignored.
-                    if (propertyElement.Elements().Count() > 1 && !expectedType.Is<System.Collections.IEnumerable>())
+                    if (children.Count() > 1 && !expectedType.Is<System.Collections.IEnumerable>())
                     {
                         Mediator.Log.Debug($"Xml read : multiple content in element '{propertyElement.Name.LocalName}'");
                     }
 
-                    return GetPropertyValue(propertyElement.Elements(), expectedType);
+                    return GetPropertyValue(children, expectedType);
                 }
                 else if (attribute != null)
                 {
@@ -266,6 +268,11 @@ namespace ZenteLor.Model.Serialization
 
                 return GetDefault(expectedType, defaultValue);
             }
+
+            private IEnumerable<XElement> GetContentElements(XElement element)
+                => element == _node
+                    ? element.Elements().Where(e => !e.Name.LocalName.StartsWith(_node.Name.LocalName + ".", StringComparison.Ordinal))
+                    : element.Elements();
 
             private static object? GetDefault(Type? expectedType, Func<object?>? fct)
             {
@@ -295,7 +302,7 @@ namespace ZenteLor.Model.Serialization
                 }
 
                 // If there is only one element in children, it must be the default
-                if ((attribute == null && element == null) & isDefault && ((!isEnumerable && _node.Elements().Count() == 1) | isEnumerable))
+                if ((attribute == null && element == null) & isDefault && ((!isEnumerable && GetContentElements(_node).Count() == 1) | isEnumerable))
                 {
                     element = _node;
                 }
@@ -422,7 +429,7 @@ namespace ZenteLor.Model.Serialization
                     }
                 }
 
-                if (isDefault && _node.Elements().Count() == 1)
+                if (isDefault && GetContentElements(_node).Count() == 1)
                 {
                     return _node;
                 }
@@ -570,7 +577,7 @@ namespace ZenteLor.Model.Serialization
                     }
 
                     var xDataTable = new XElement((XNamespace)CoreNs + "table");
-                    xDataTable.SetAttributeValue("dataset", AdvancedXmlConverter.GetXmlStringValue(dataTable.DataSet.DataSetName));
+                    xDataTable.SetAttributeValue("dataset", AdvancedXmlConverter.GetXmlStringValue(dataTable.DataSet?.DataSetName ?? string.Empty));
                     xDataTable.SetAttributeValue("name", AdvancedXmlConverter.GetXmlStringValue(dataTable.TableName));
                     node.Add(xDataTable);
 
