@@ -68,7 +68,9 @@ namespace ZenteLor.Packaging.V5
 					// ReadComponents ends with ReadInnerXml, which leaves the reader on the node
 					// after components; entries is therefore checked on the current node before
 					// searching further siblings.
-					if (reader.ReadToDescendant("components"))
+					reader.Read();
+					reader.MoveToContent();
+					if (reader.NodeType == XmlNodeType.Element && reader.Name == "components")
 						ReadComponents(reader);
 					if ((reader.NodeType == XmlNodeType.Element && reader.Name == "entries") || reader.ReadToNextSibling("entries"))
 						ReadEnties(reader);
