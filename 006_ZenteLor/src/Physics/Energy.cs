@@ -183,8 +183,8 @@ namespace ZenteLor.Physics
 
         public static Energy operator /(Energy left, double right)
         {
-            // The result goes through the unitless constructor, so the joule figure is read as
-            // base-unit megawatt-hours.
+            // Joules are the stored unit (factor 1), so the unitless constructor keeps the joule
+            // figure as it is.
             return new Energy(left.ToJoules / right); // losing precision, okay?
         }
 
