@@ -67,7 +67,7 @@ namespace ZenteLor.Physics
 			if (ReferenceEquals(Unit, ReferenceUnit.UserDefined))
 				return ReferenceEquals(Unit, obj.Unit) && string.Equals(UserDefinedUnit, obj.UserDefinedUnit);
 			
-			return ReferenceEquals(Unit, obj.Unit);
+			return ReferenceEquals(Unit, obj.Unit) && string.Equals(UserDefinedUnit, obj.UserDefinedUnit);
 		}
 		
 		public bool SameMeasure(UnitAggregate obj)
