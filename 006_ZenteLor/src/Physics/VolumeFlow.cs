@@ -229,9 +229,9 @@ namespace ZenteLor.Physics
         {
             return right * left;
         }
-        public static Volume operator -(VolumeFlow left, VolumeFlow right)
+        public static VolumeFlow operator -(VolumeFlow left, VolumeFlow right)
         {
-            return new Volume(left.Get() - right.Get());
+            return new VolumeFlow(left.Get() - right.Get());
         }
         /// <summary>
         /// Both sides are taken in L/s and m², so the result is built in L/s/m². For example, 10
