@@ -31,7 +31,7 @@ namespace ZenteLor.Physics
             VolumeRate.PerUSGallon
         };
 
-        public static readonly Unit BaseUnit = VolumeRate.PerLiter;
+        public static readonly Unit BaseUnit = VolumeRate.PerCubicMeters;
 
         public VolumeRate(double value) : base(value, null)
         {
