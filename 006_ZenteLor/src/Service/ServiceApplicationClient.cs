@@ -113,7 +113,15 @@ namespace ZenteLor.Service
             }
             catch (EndpointNotFoundException)
             {
-                StartServiceProcessAndConnect();
+                try
+                {
+                    StartServiceProcessAndConnect();
+                }
+                catch (Exception ex)
+                {
+                    Log.Error(TraceEx.DebugInfo(ex));
+                    Close();
+                }
             }
             catch (Exception ex)
             {
