@@ -111,16 +111,18 @@ namespace ZenteLor.Store
 			// Null when anything in creation or commit throws; callers must check for null.
 			MasterTable mt = null;
 
+			StoreTransaction trans = null;
 			try
 			{
 				// The table check, its creation and the seed rows are all done inside this
-				// transaction.
-				var trans = store.BeginTransaction();
+				// transaction, which is rolled back when any of them throws.
+				trans = store.BeginTransaction();
 				mt = new MasterTable(store);
 				trans.Commit();
 			}
 			catch (Exception)
 			{
+				trans?.Rollback();
 			}
 			return mt;
 
