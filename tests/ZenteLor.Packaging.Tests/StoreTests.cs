@@ -54,13 +54,13 @@ namespace ZenteLor.Packaging.Tests
                 Assert.Equal(new[] { 1.5, 2.5 }, table.Rows.Cast<DataRow>().Select(r => (double)r["Power"]));
                 Assert.Equal("Site load", store.TableIndexPackagePart.Document.DataPackages.Single().Name);
 
-                // The model's write path: a data package gains a column and rows.
+                // The model's write path: a data package gains a column and a row with an empty date.
                 var package = store.GetDataPackage(tableId);
                 package.SafeAddColumn("Count", StoreDataType.Int32);
-                package.Table.Rows.Add(new DateTime(2024, 1, 3), 3.5, "third", 3);
+                package.Table.Rows.Add(DBNull.Value, 3.5, "third", 3);
                 store.WritePackages(new System.Collections.Generic.Dictionary<Guid, StoreDataPackage> { { tableId, package } });
                 Assert.Equal(3, handle.GetTableRowCount());
-                Assert.Equal(3, (int)handle.GetTable().Rows[2]["Count"]);
+                Assert.Equal((DBNull.Value, 3), (handle.GetTable().Rows[2]["Date"], (int)handle.GetTable().Rows[2]["Count"]));
 
                 // A restore point rewrites the project part from the model and keeps the tables.
                 foreach (var name in new[] { "v1", "v2" })

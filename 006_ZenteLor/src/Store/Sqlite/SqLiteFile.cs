@@ -188,6 +188,10 @@ namespace ZenteLor.Store.Sqlite
             {
                 // A long is taken as ticks already, so values coming back from FromStoredValue
                 // round-trip unchanged.
+                if (value == null || value == DBNull.Value)
+                {
+                    return value;
+                }
                 if (value is long v)
                 {
                     return v;
@@ -1032,7 +1036,7 @@ namespace ZenteLor.Store.Sqlite
             var folder = Path.GetDirectoryName(path);
 
             //If the directory does not exist, create it
-            if (!Directory.Exists(folder) && openMode != FileOpenMode.Read)
+            if (!string.IsNullOrEmpty(folder) && !Directory.Exists(folder) && openMode != FileOpenMode.Read)
             {
                 Directory.CreateDirectory(folder);
             }
