@@ -118,18 +118,21 @@ namespace ZenteLor.Store
 		/// </summary>
 		public void SyncTables(IReadOnlyList<StoreTableDefinition> modelTables)
         {
-            var tx = Db.BeginTransaction();
-            try
+            lock (StateLock)
             {
-                // The transaction is opened before the lock is taken, so another thread holding
-                // StateLock may already be using the same connection.
-                lock (StateLock) { Execute();}
-                tx.Commit();
-            }
-            catch (Exception ex) when (Config.NotDebug)
-            {
-                tx.Rollback();
-                throw;
+                var tx = Db.BeginTransaction();
+                try
+                {
+                    // The transaction is opened after the lock is taken, so no other thread holding
+                    // StateLock can be using the same connection meanwhile.
+                    Execute();
+                    tx.Commit();
+                }
+                catch (Exception ex) when (Config.NotDebug)
+                {
+                    tx.Rollback();
+                    throw;
+                }
             }
             void Execute()
             {
