@@ -15,8 +15,7 @@ namespace ZenteLor.Store
 		/// </summary>
 		public bool ColumnsHasChanged { get; private set; }
 		/// <summary>
-		/// Null when the constructor gets null metadata; every AddMetadata overload then throws
-		/// NullReferenceException.
+		/// Empty when the constructor gets null metadata.
 		/// </summary>
 		private readonly Dictionary<string, object> _metadata;
 		private readonly List<StoreColumnDefinition> _columns = new List<StoreColumnDefinition>();
@@ -37,7 +36,7 @@ namespace ZenteLor.Store
 			Table = table;
 			// A shallow copy: later AddMetadata calls do not reach the caller's dictionary, but
 			// mutable values stay shared.
-			_metadata = metadata?.ToDictionary(pair => pair.Key, pair => pair.Value);
+			_metadata = metadata?.ToDictionary(pair => pair.Key, pair => pair.Value) ?? new Dictionary<string, object>();
 		}
 
 
