@@ -165,7 +165,7 @@ namespace ZenteLor.Store
   private static readonly Dictionary<string, StoreDataType> StrTypeMatch = new Dictionary<string, StoreDataType>(){
    {"int32", StoreDataType.Int32},
    {"storedatatype.int32", StoreDataType.Int32},
-   {"int64", StoreDataType.Int32}, //Fix V8 support fot 64bit integers. will fit everything
+   {"int64", StoreDataType.Int64}, //Fix V8 support fot 64bit integers. will fit everything
    {"storedatatype.int64", StoreDataType.Int64},
    {"single", StoreDataType.Single},
    {"storedatatype.single", StoreDataType.Single},
