@@ -38,12 +38,11 @@ namespace ZenteLor
         }
 
         /// <summary>
-        /// Despite its name, this overload uses a Lengthy instruction while the other two
-        /// NewBriefExecution overloads use Brief.
+        /// Like the other two NewBriefExecution overloads, this overload uses a Brief instruction.
         /// </summary>
         public static Transition NewBriefExecution(TransitionFunction execute, TransitionFunction rollBack = null)
         {
-            return CreateNew(execute, rollBack, ControllerInstruction.BeLengthy());
+            return CreateNew(execute, rollBack, ControllerInstruction.BeBrief());
         }
 
         public static Transition NewBriefExecution(Action execute, Action rollBack = null)
