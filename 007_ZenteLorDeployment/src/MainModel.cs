@@ -118,11 +118,11 @@ namespace ZenteLor.Deployment
         {
             get => _plannedAction;
             // The change is kept only for Repair or Uninstall, only in the Edit state, and only
-            // when detection found no install. Otherwise the value is dropped, but listeners are
+            // when detection found this version installed. Otherwise the value is dropped, but listeners are
             // still notified.
             set
             {
-                if (_presentExpertState == ExpertInstallationState.NotInstalled && State == ModelState.Edit)
+                if (_presentExpertState == ExpertInstallationState.SameVersionInstalled && State == ModelState.Edit)
                 {
                     if (value == LaunchAction.Repair || value == LaunchAction.Uninstall)
                     {

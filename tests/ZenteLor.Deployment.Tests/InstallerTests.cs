@@ -145,6 +145,21 @@ namespace ZenteLor.Deployment.Tests
         }
 
         [Fact]
+        public void SameVersionPresent_RepairPickedInTheEditScreen_RunsARepair()
+        {
+            Installed(BundleVersion);
+            var engine = Engine();
+
+            var model = Detect(LaunchAction.Install, engine);
+            Assert.Equal(LaunchAction.Uninstall, model.PlannedAction);
+            model.PlannedAction = LaunchAction.Repair;
+            RunToEnd(model);
+
+            Assert.Equal(LaunchAction.Repair, Assert.Single(engine.Plans));
+            Assert.Equal(BundleVersion, InstalledVersion());
+        }
+
+        [Fact]
         public void SameVersionPresent_DeleteUserSettings_DeletesTheTopLevelFilesOnly()
         {
             Installed(BundleVersion);
