@@ -95,8 +95,8 @@ namespace ZenteLor.Packaging.Compatibility
             var oldBenchmarkModel = oldLevel1?.Descendants()?.FirstOrDefault();
             if (oldBenchmarkModel != null)
             {
-                // Attribute values go in unescaped, so the resulting text must still parse as XML
-                // in XElement.Parse.
+                // Attribute values are XML-escaped when substituted, so the resulting text still
+                // parses as XML in XElement.Parse.
                 replacedInfo = Properties.Resources.Milestone_6_2_0_47_BenchmarkPlacehoder;
                 replacedInfo = CustomReplace(replacedInfo, "IntensityUnit", oldBenchmarkModel.Attribute("EnergyUseIntensityUnit")?.Value);
                 replacedInfo = CustomReplace(replacedInfo, "FacilityPlanUnit", oldBenchmarkModel.Attribute("FuelConsumptionUnit")?.Value);
@@ -140,7 +140,7 @@ namespace ZenteLor.Packaging.Compatibility
         }
 
         private static string CustomReplace(string text, string id, string value) => 
-            text.Replace($"%%%{id}%%%", value);
+            text.Replace($"%%%{id}%%%", System.Security.SecurityElement.Escape(value));
 
         /// <summary>
         /// Parses with the invariant culture and any number style, so "1,234.5" reads as 1234.5 on
