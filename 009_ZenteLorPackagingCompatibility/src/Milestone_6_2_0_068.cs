@@ -54,7 +54,7 @@ namespace ZenteLor.Packaging.Compatibility
                     foreach (var sourceEntry in sourceElement.Elements(CORE_NS + "XEntry").ToList())
                     {
                         XElement fileGroupEntry = sourceEntry.Element(NS + "SmartFileGroup") ?? sourceEntry.Element(NS + "UserDefinedSourcesFilter");
-                        if (fileGroupEntry != null)
+                        if (fileGroupEntry != null && allFileGroup != null)
                         {
                             fileGroups.Add(fileGroupEntry);
                             sourceEntry.Remove();
@@ -64,8 +64,7 @@ namespace ZenteLor.Packaging.Compatibility
                     }
                 }
 
-                // Without an AllFileGroup the groups found are dropped from the flat list and put
-                // nowhere else.
+                // Without an AllFileGroup the groups found are left in the flat list.
                 if (allFileGroup != null)
                 {
                     var newSourceElement = new XElement(CORE_NS + "XList");
