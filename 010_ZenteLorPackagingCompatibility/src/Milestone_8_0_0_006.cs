@@ -34,7 +34,7 @@ namespace ZenteLor.Packaging.Compatibility
 
 
             // Add reference on bench and climate
-            model.AddRelation("Info", "PerformanceHub").Bindings.Add(new ProjectModelPackagePart.Binding()
+            model.AddRelation("BenchmarkHub", "PerformanceHub").Bindings.Add(new ProjectModelPackagePart.Binding()
             {
                 SourcePath = "BenchmarkHub.Summary",
                 DestinationPath = "PerformanceHub.BenchmarkInfo"
