@@ -46,8 +46,8 @@ namespace ZenteLor.Packaging.Compatibility
                 xProject.SetAttributeValue("cuid", "");
 
 
-                // The new XEntry has no namespace, unlike the matched core-namespace entries.
-                var newElement = new XElement("XEntry");
+                // The new XEntry uses the core namespace, like the matched entries.
+                var newElement = new XElement(coreNamespace + "XEntry");
                 newElement.Add(xProject);
 
                 element.AddAfterSelf(newElement);
