@@ -76,8 +76,9 @@ namespace ZenteLor.Packaging.Compatibility
             defaultMeteringElement.SetAttributeValue("MeterIdentifier", facilityName);
 
             var (meteredItem, meteredItemUd) = GetMeteredItem(meteredItemCaption);
-            defaultMeteringElement.SetAttributeValue("MeteredItem", meteredItem);
-            defaultMeteringElement.SetAttributeValue("MeteredItemUD", meteredItemUd);
+            var fuelMeteringElement = defaultMeteringElement.Descendants(startUpNameSpace + "FuelMeteringInformation").First();
+            fuelMeteringElement.SetAttributeValue("MeteredItem", meteredItem);
+            fuelMeteringElement.SetAttributeValue("MeteredItemUD", meteredItemUd);
 
             var meteringInformationElement = new XElement(startUpNameSpace + "pi.Metering");
             meteringInformationElement.Add(defaultMeteringElement);
