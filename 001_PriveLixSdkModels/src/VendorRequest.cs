@@ -27,7 +27,7 @@ namespace PriveLix.Sdk.Models
         /// Vendor Description Pending.  This is the default business logic.
         /// You will almost always need to be careful to fill this in as soon as
         /// possible.</param>
-        public VendorRequest(string vendorCode, string vendorInfo, string website = default(string), AddressChild address = default(AddressChild), string vendorDescription = "Æ")
+        public VendorRequest(string vendorCode, string vendorInfo, string website = default(string), AddressChild address = default(AddressChild), string vendorDescription = default(string))
         {
             // vendorCode and vendorInfo have no defaults, but null is still accepted here and
             // caught later by Validate.
@@ -35,8 +35,8 @@ namespace PriveLix.Sdk.Models
             VendorInfo = vendorInfo;
             Website = website;
             Address = address;
-            // VendorDescription receives the constructor's default text only when the argument is
-            // omitted; an explicit null is stored as null.
+            // VendorDescription stays null when the argument is omitted, so the service fills in
+            // its own default text.
             VendorDescription = vendorDescription;
             // CustomInit runs last so it can replace any assigned value.
             CustomInit();
