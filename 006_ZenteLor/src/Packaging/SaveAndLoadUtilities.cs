@@ -164,7 +164,7 @@ namespace ZenteLor.Packaging
                 if (newLocation != null)
                 {
                     var dir = Path.GetDirectoryName(newLocation);
-                    if (dir != null && !Directory.Exists(dir))
+                    if (!string.IsNullOrEmpty(dir) && !Directory.Exists(dir))
                     {
                         Directory.CreateDirectory(dir);
                     }
