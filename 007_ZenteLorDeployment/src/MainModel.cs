@@ -347,7 +347,6 @@ namespace ZenteLor.Deployment
                     State = ModelState.Completed;
                     _isSuccess = false;
                     _errorMessage = LanguageManager.Parse("{{NewerVersion}}\n\n{{UninstallZenteLor}}", SentencePresentations.Default);
-                    _errorMessage = LanguageManager.Parse("{{NewerVersion}}\n\n{{UninstallZenteLor}}", SentencePresentations.Default);
                 }
             }
 
