@@ -368,7 +368,7 @@ namespace ZenteLor.Model
                 // flagged. That happens at the start or when an upstream host was activated at a
                 // lower level.
                 var activable = Hosts.Where(h => h.Level == level && h.Destinations.Any(r => r.Flagged));
-                var copmiled = new List<ElementHost>();
+                var compiled = new List<ElementHost>();
 
                 foreach (ElementHost host in activable)
                 {
@@ -395,14 +395,14 @@ namespace ZenteLor.Model
                     }
                     if (compile)
                     {
-                        copmiled.Add(host);
+                        compiled.Add(host);
                     }
                 }
 
                 // Activation is a second pass after all hosts of the level have received their
                 // values. Flagging the outgoing relations here is what makes the next level's
                 // hosts take part.
-                foreach (var compile in copmiled)
+                foreach (var compile in compiled)
                 {
                     // _inExecution follows the host being handled, so a completion event from any
                     // other host during this pass throws a consistency error.
