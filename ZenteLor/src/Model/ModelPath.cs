@@ -1,127 +1,133 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Text;
+using ZenteLor.Model.Internal;
 
 namespace ZenteLor.Model
 {
-   /// <summary>
-   /// Splits a path on dots and yields each segment's name along with its bracketed indexer, for
-   /// example "a.b[2]" gives "a" then "b" with indexer "2".
-   /// </summary>
-   [System.Diagnostics.DebuggerStepThrough]
-   public class PathIterator : IEnumerator<string>
-   {
-      private readonly string[] _part;
-      private int _index;
-      private string _current;
-      private string _currentIndexer;
+    [DebuggerStepThrough]
+    public class ModelPath : IEnumerable<PathPart>
+    {
+        private const string PATH_SEPARATOR = ".";
 
-      private const char PART_SPLIT = '.';
+        private readonly List<PathPart> _parts;
+        private readonly string _path;
 
-      public PathIterator(string path)
-      {
-         _part = path.Split(PART_SPLIT);
-      }
+        public ModelPath(string path)
+        {
+            // Kept exactly as given, because equality and hashing compare this text and not the
+            // parsed parts.
+            _path = path;
+            _parts = GetParts(path);
+        }
 
-      public void Dispose()
-      {
-      }
+        public PathPart this[int index] => _parts[index];
 
-      public bool MoveNext()
-      {
-         // After the end the index is pushed one past the length, so Current throws again just as
-         // it does before the first MoveNext.
-         if (_index >= _part.Length)
-         {
-            _index = _part.Length + 1;
-            _current = null;
-            _currentIndexer = null;
-            return false;
-         }
+        public int Count => _parts.Count;
 
-         string curr = _part[_index];
-
-         int indexStart = curr.IndexOf('[');
-         if (indexStart > -1)
-         {
-            _current = curr.Substring(0, indexStart);
-            // Assumes the segment ends with ']'; the last character is dropped, so "b[2]" yields
-            // "2".
-            _currentIndexer = curr.Substring(indexStart + 1, curr.Length - indexStart - 2);
-         }
-         else
-         {
-            _current = curr;
-            _currentIndexer = null;
-         }
-
-         _index++;
-
-         return true;
-      }
-
-      /// <summary>
-      /// Reset leaves _currentIndexer unchanged, but CurrentIndexer throws until MoveNext is called
-      /// again.
-      /// </summary>
-      public void Reset()
-      {
-         _index = 0;
-         _current = null;
-      }
-
-      public string Current
-      {
-         get
-         {
-            // Current is only valid after a successful MoveNext.
-            if (_index == 0 || _index == _part.Length + 1)
+        private static List<PathPart> GetParts(string path)
+        {
+            var parts = new List<PathPart>();
+            var iterator = new PathIterator(path);
+            while (iterator.MoveNext())
             {
-               throw new InvalidOperationException();
+                parts.Add(new PathPart(iterator.Current, iterator.CurrentIndexer));
             }
-            return _current;
-         }
-      }
+            return parts;
+        }
 
-      public string CurrentIndexer
-      {
-         get
-         {
-            if (_index == 0 || _index == _part.Length + 1)
+        public ModelPath(IEnumerable<ModelTreeNode> nodeChain, PropertyAccessor property)
+        {
+            if (nodeChain == null) throw new ArgumentNullException(nameof(nodeChain));
+
+            var nodeChainArray = nodeChain.ToArray();
+            _parts = new List<PathPart>(nodeChainArray.Length + 1);
+
+            if (nodeChainArray.Length == 0)
+                throw new ArgumentException("Empty part");
+
+            var sb = new StringBuilder();
+
+            // Walks the chain from last to first, so the chain must be ordered innermost first.
+            // Nodes without a ParentProperty add nothing. Nodes A, B[0] plus property C give
+            // "A.B[0].C".
+            for (var i = nodeChainArray.Length - 1; i >= 0; i--)
             {
-               throw new InvalidOperationException();
+                var node = nodeChainArray[i];
+                if (node.ParentProperty != null)
+                {
+                    _parts.Add(new PathPart(node.ParentProperty, node.ParentPropertyIndex));
+
+                    sb.Append(node.ParentProperty);
+                    if (node.ParentPropertyIndex != null)
+                    {
+                        sb.Append("[");
+                        sb.Append(node.ParentPropertyIndex);
+                        sb.Append("]");
+                    }
+
+                    sb.Append(PATH_SEPARATOR);
+                }
             }
-            return _currentIndexer;
-         }
-      }
 
-      object IEnumerator.Current => this.Current;
-   }
+            if (property != null)
+            {
+                _parts.Add(new PathPart(property.Name, null));
 
-   [System.Diagnostics.DebuggerStepThrough]
-   public struct PathPart
-   {
-      private string _name;
-      private string _indexer;
+                sb.Append(property.Name);
+            }
+            else
+            {
+                // Drops the trailing separator. At least one node must have a ParentProperty, or
+                // the builder is empty and Remove throws ArgumentOutOfRangeException.
+                sb.Remove(sb.Length - PATH_SEPARATOR.Length, PATH_SEPARATOR.Length);
+            }
 
-      public PathPart(string name, string indexer)
-      {
-         _name = name;
-         _indexer = indexer;
-      }
+            _path = sb.ToString();
+        }
 
-      public string Name => _name;
-      public string Indexer => _indexer;
+        public IEnumerator<PathPart> GetEnumerator() => _parts.GetEnumerator();
 
-      /// <summary>
-      /// Formats back to path syntax, for example "b[2]", or just the name when there is no
-      /// indexer.
-      /// </summary>
-      public override string ToString()
-      {
-         return Indexer == null
-            ? Name
-            : string.Format("{0}[{1}]", Name, Indexer);
-      }
-   }
+        /// <summary>
+        /// Gets path in format: Part1.Part2.Part3[0]
+        /// </summary>
+        /// <returns>Model Path as string</returns>
+        public override string ToString() => _path;
+
+        /// <summary>
+        /// A path parsed from text equals one built from nodes whenever their text matches.
+        /// </summary>
+        protected bool Equals(ModelPath other) =>
+            string.Equals(_path, other._path, StringComparison.InvariantCulture);
+
+        public override bool Equals(object obj)
+        {
+            if (ReferenceEquals(null, obj)) return false;
+            if (ReferenceEquals(this, obj)) return true;
+            // Requires an exact type match, so a subclass instance never equals a base instance.
+            if (obj.GetType() != GetType()) return false;
+            return Equals((ModelPath) obj);
+        }
+
+        public override int GetHashCode() => _path.GetHashCode();
+
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+
+        /// <summary>
+        /// Two null paths are equal; a null and a non-null path are not.
+        /// </summary>
+        public static bool operator ==(ModelPath left, ModelPath right) => Equals(left, right);
+
+
+        public static bool operator !=(ModelPath left, ModelPath right) => !Equals(left, right);
+
+
+        /// <summary>
+        /// Parses the text again on every conversion.
+        /// </summary>
+        public static implicit operator ModelPath(string path) => new ModelPath(path);
+    }
 }
