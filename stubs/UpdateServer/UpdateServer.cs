@@ -65,8 +65,9 @@ namespace ZenteLor.Stubs
                     var body = File.ReadAllBytes(_versionFile);
                     response.ContentType = "text/plain; charset=utf-8";
                     response.ContentLength64 = body.Length;
-                    response.OutputStream.Write(body, 0, body.Length);
+                    // Counted before the answer goes out, so a caller that has read it sees the count.
                     Served++;
+                    response.OutputStream.Write(body, 0, body.Length);
                     Console.WriteLine(DateTime.Now.ToString("HH:mm:ss") + " GET " + VersionFilePath + " -> " + Encoding.UTF8.GetString(body).Trim());
                 }
             }
