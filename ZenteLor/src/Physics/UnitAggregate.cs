@@ -63,10 +63,7 @@ namespace ZenteLor.Physics
 			if (ReferenceEquals(null, obj))
 				return false;
 
-			// User-defined units are equal only if their text matches too.
-			if (ReferenceEquals(Unit, ReferenceUnit.UserDefined))
-				return ReferenceEquals(Unit, obj.Unit) && string.Equals(UserDefinedUnit, obj.UserDefinedUnit);
-			
+			// Like GetHashCode, this compares the user-defined text for every unit, user-defined or not.
 			return ReferenceEquals(Unit, obj.Unit) && string.Equals(UserDefinedUnit, obj.UserDefinedUnit);
 		}
 		

@@ -109,18 +109,13 @@ namespace ZenteLor.Service
             // client closed rather than throwing out of the constructor.
             try
             {
-                Reconnect();
-            }
-            catch (EndpointNotFoundException)
-            {
                 try
                 {
-                    StartServiceProcessAndConnect();
+                    Reconnect();
                 }
-                catch (Exception ex)
+                catch (EndpointNotFoundException)
                 {
-                    Log.Error(TraceEx.DebugInfo(ex));
-                    Close();
+                    StartServiceProcessAndConnect();
                 }
             }
             catch (Exception ex)
