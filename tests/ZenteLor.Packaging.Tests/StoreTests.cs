@@ -60,7 +60,8 @@ namespace ZenteLor.Packaging.Tests
                 package.Table.Rows.Add(DBNull.Value, 3.5, "third", 3);
                 store.WritePackages(new System.Collections.Generic.Dictionary<Guid, StoreDataPackage> { { tableId, package } });
                 Assert.Equal(3, handle.GetTableRowCount());
-                Assert.Equal((DBNull.Value, 3), (handle.GetTable().Rows[2]["Date"], (int)handle.GetTable().Rows[2]["Count"]));
+                var written = handle.GetTable().Rows[2];
+                Assert.Equal((DBNull.Value, 3), (written["Date"], (int)written["Count"]));
 
                 // A restore point rewrites the project part from the model and keeps the tables.
                 foreach (var name in new[] { "v1", "v2" })
