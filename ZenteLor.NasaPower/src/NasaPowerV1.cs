@@ -18,7 +18,7 @@ namespace ZenteLor.NasaPower
 {
     public static class NasaPowerV1
     {
-        private const double TempLowerBound = (double)-99L;
+        private const double TempLowerBound = -99.0;
         private const double TempUpperBound = 99.0;
         private const double AtmPressureLowerBound = 1.0;
         private const double AtmPressureUpperBound = 199.0;
@@ -80,50 +80,50 @@ namespace ZenteLor.NasaPower
                         // The cast truncates toward zero, so any value from -999.99 to -999.0
                         // counts as the service's missing-value placeholder. This test runs before
                         // the range checks, so a placeholder never reaches a field.
-                        if ((int)paramVal != -999)
+                        if ((int)paramVal != NasaPowerV1.NASAPowerNullPlaceholder)
                         {
 
                             // When corrected pressure is requested this branch takes PSC;
                             // otherwise it takes PS. Either way, PSC is also taken by the next
                             // branch. If a reply holds both PS and PSC, whichever parameter is
                             // read later sets the pressure for that day.
-                            if (paramName == atmPressureParam && paramVal >= 1.0 && paramVal <= 199.0)
+                            if (paramName == atmPressureParam && paramVal >= NasaPowerV1.AtmPressureLowerBound && paramVal <= NasaPowerV1.AtmPressureUpperBound)
                             {
                                 val.AtmosphericPressure = paramVal;
                             }
-                            else if (paramName == NasaPowerV1.AtmPressureCorrectedParam && paramVal >= 1.0 && paramVal <= 199.0)
+                            else if (paramName == NasaPowerV1.AtmPressureCorrectedParam && paramVal >= NasaPowerV1.AtmPressureLowerBound && paramVal <= NasaPowerV1.AtmPressureUpperBound)
                             {
                                 val.AtmosphericPressure = paramVal;
                             }
-                            else if (paramName == NasaPowerV1.AverageAirTempParam && paramVal >= (double)-99L && paramVal <= 99.0)
+                            else if (paramName == NasaPowerV1.AverageAirTempParam && paramVal >= NasaPowerV1.TempLowerBound && paramVal <= NasaPowerV1.TempUpperBound)
                             {
                                 val.AverageAirTemperature = paramVal;
                             }
-                            else if (paramName == NasaPowerV1.EarthTempParam && paramVal >= (double)-99L && paramVal <= 99.0)
+                            else if (paramName == NasaPowerV1.EarthTempParam && paramVal >= NasaPowerV1.TempLowerBound && paramVal <= NasaPowerV1.TempUpperBound)
                             {
                                 val.EarthTemperature = paramVal;
                             }
-                            else if (paramName == NasaPowerV1.MaxAirTempParam && paramVal >= (double)-99L && paramVal <= 99.0)
+                            else if (paramName == NasaPowerV1.MaxAirTempParam && paramVal >= NasaPowerV1.TempLowerBound && paramVal <= NasaPowerV1.TempUpperBound)
                             {
                                 val.MaximumAirTemperature = paramVal;
                             }
-                            else if (paramName == NasaPowerV1.MinAirTempParam && paramVal >= (double)-99L && paramVal <= 99.0)
+                            else if (paramName == NasaPowerV1.MinAirTempParam && paramVal >= NasaPowerV1.TempLowerBound && paramVal <= NasaPowerV1.TempUpperBound)
                             {
                                 val.MinimumAirTemperature = paramVal;
                             }
-                            else if (paramName == NasaPowerV1.PrecipitationParam && paramVal >= 0.0 && paramVal <= 9999.0)
+                            else if (paramName == NasaPowerV1.PrecipitationParam && paramVal >= NasaPowerV1.PrecipitationLowerBound && paramVal <= NasaPowerV1.PrecipitationUpperBound)
                             {
                                 val.Precipitation = paramVal;
                             }
-                            else if (paramName == NasaPowerV1.RelHumidityParam && paramVal >= 0.0 && paramVal <= 100.0)
+                            else if (paramName == NasaPowerV1.RelHumidityParam && paramVal >= NasaPowerV1.RelHumidityLowerBound && paramVal <= NasaPowerV1.RelHumidityUpperBound)
                             {
                                 val.RelativeHumidity = paramVal;
                             }
-                            else if (paramName == NasaPowerV1.SolarRadiationParam && paramVal >= 0.0 && paramVal <= 199.0)
+                            else if (paramName == NasaPowerV1.SolarRadiationParam && paramVal >= NasaPowerV1.SolarRadiationLowerBound && paramVal <= NasaPowerV1.SolarRadiationUpperBound)
                             {
                                 val.DailySolarRadiation = paramVal;
                             }
-                            else if (paramName == NasaPowerV1.WindSpeedParam && paramVal >= 0.0 && paramVal <= 999.0)
+                            else if (paramName == NasaPowerV1.WindSpeedParam && paramVal >= NasaPowerV1.WindSpeedLowerBound && paramVal <= NasaPowerV1.WindSpeedUpperBound)
                             {
                                 val.WindSpeed = paramVal;
                             }
@@ -137,12 +137,12 @@ namespace ZenteLor.NasaPower
             // the rows back in ascending order. Only the runs of fully empty rows at each end are
             // removed; empty days in the middle stay, so the table keeps one row per day between
             // the first and last day with data.
-            NasaPowerTemporalData.TableRow[] tableRows = dictionary.Select<KeyValuePair<DateTime, NasaPowerV1.DailyTmpRow>, NasaPowerTemporalData.TableRow>((Func<KeyValuePair<DateTime, NasaPowerV1.DailyTmpRow>, NasaPowerTemporalData.TableRow>)  (r => r.Value.ToRow(r.Key))).OrderBy<NasaPowerTemporalData.TableRow, DateTime>((Func<NasaPowerTemporalData.TableRow, DateTime>) (r => r.BeginTime)).SkipWhile<NasaPowerTemporalData.TableRow>((Func<NasaPowerTemporalData.TableRow, bool>) (r => r.IsAllDataEmpty())).Reverse<NasaPowerTemporalData.TableRow>().SkipWhile<NasaPowerTemporalData.TableRow>((Func<NasaPowerTemporalData.TableRow, bool>) (r => r.IsAllDataEmpty())).Reverse<NasaPowerTemporalData.TableRow>().ToArray<NasaPowerTemporalData.TableRow>();
+            NasaPowerTemporalData.TableRow[] tableRows = dictionary.Select<KeyValuePair<DateTime, NasaPowerV1.DailyTmpRow>, NasaPowerTemporalData.TableRow>(r => r.Value.ToRow(r.Key)).OrderBy<NasaPowerTemporalData.TableRow, DateTime>(r => r.BeginTime).SkipWhile<NasaPowerTemporalData.TableRow>(r => r.IsAllDataEmpty()).Reverse<NasaPowerTemporalData.TableRow>().SkipWhile<NasaPowerTemporalData.TableRow>(r => r.IsAllDataEmpty()).Reverse<NasaPowerTemporalData.TableRow>().ToArray<NasaPowerTemporalData.TableRow>();
             return new NasaPowerTemporalData()
             {
                 Table = tableRows,
-                StartDate = tableRows.Min<NasaPowerTemporalData.TableRow, DateTime>((Func<NasaPowerTemporalData.TableRow, DateTime>)  (x => x.BeginTime)),
-                EndDate = tableRows.Max<NasaPowerTemporalData.TableRow, DateTime>((Func<NasaPowerTemporalData.TableRow, DateTime>) (x => x.BeginTime)),
+                StartDate = tableRows.Min<NasaPowerTemporalData.TableRow, DateTime>(x => x.BeginTime),
+                EndDate = tableRows.Max<NasaPowerTemporalData.TableRow, DateTime>(x => x.BeginTime),
                 Latitude = coordonate.lat,
                 Longitude = coordonate.lon,
                 Elevation = coordonate.ele,
@@ -170,12 +170,9 @@ namespace ZenteLor.NasaPower
             // GeoJSON lists coordinates as longitude, latitude, elevation, so index 1 is the
             // latitude and index 0 the longitude. When the geometry or coordinates are absent, all
             // three stay null.
-            double? nullable = jarr?[1].Value<double>();
-            coordonate.lat = nullable;
-            nullable = jarr?[0].Value<double>();
-            coordonate.lon = nullable;
-            nullable = jarr?[2].Value<double>();
-            coordonate.ele = nullable;
+            coordonate.lat = jarr?[1].Value<double>();
+            coordonate.lon = jarr?[0].Value<double>();
+            coordonate.ele = jarr?[2].Value<double>();
             return coordonate;
         }
 
@@ -225,7 +222,7 @@ namespace ZenteLor.NasaPower
                 foreach (JProperty parameter in NasaPowerV1.GetParametersJObj(featuresJObj))
                 {
                     string paramName = parameter.Name;
-                    foreach (JProperty item in ((JToken)(parameter.Value as JObject)).Children<JProperty>())
+                    foreach (JProperty item in (parameter.Value as JObject).Children<JProperty>())
                     {
                         double paramVal = item.Value.Value<double>();
                         if ((int) paramVal != NasaPowerV1.NASAPowerNullPlaceholder)
@@ -235,25 +232,25 @@ namespace ZenteLor.NasaPower
                             NasaPowerV1.ClimatologyTmpRow climatologyTmpRow = climatologyTmpRowArray[int.Parse(item.Name) - 1];
                             // These ranges are the same ones the daily parse uses. Unlike the
                             // daily parse, only PS is read here, never PSC.
-                            if (paramName == NasaPowerV1.AverageAirTempParam && paramVal >= (double) -99L && paramVal <= 99.0)
+                            if (paramName == NasaPowerV1.AverageAirTempParam && paramVal >= NasaPowerV1.TempLowerBound && paramVal <= NasaPowerV1.TempUpperBound)
                                 climatologyTmpRow.AirTemperature = paramVal;
-                            else if (paramName == NasaPowerV1.RelHumidityParam && paramVal >= 0.0 && paramVal <= 100.0)
+                            else if (paramName == NasaPowerV1.RelHumidityParam && paramVal >= NasaPowerV1.RelHumidityLowerBound && paramVal <= NasaPowerV1.RelHumidityUpperBound)
                                 climatologyTmpRow.RelativeHumidity = paramVal;
-                            else if (paramName == NasaPowerV1.PrecipitationParam && paramVal >= 0.0 && paramVal <= 9999.0)
+                            else if (paramName == NasaPowerV1.PrecipitationParam && paramVal >= NasaPowerV1.PrecipitationLowerBound && paramVal <= NasaPowerV1.PrecipitationUpperBound)
                                 climatologyTmpRow.Precipitation = paramVal;
-                            else if (paramName == NasaPowerV1.SolarRadiationParam && paramVal >= 0.0 && paramVal <= 199.0)
+                            else if (paramName == NasaPowerV1.SolarRadiationParam && paramVal >= NasaPowerV1.SolarRadiationLowerBound && paramVal <= NasaPowerV1.SolarRadiationUpperBound)
                                 climatologyTmpRow.SolarRadiation = paramVal;
-                            else if (paramName == NasaPowerV1.AtmPressureParam && paramVal >= 1.0 && paramVal <= 199.0)
+                            else if (paramName == NasaPowerV1.AtmPressureParam && paramVal >= NasaPowerV1.AtmPressureLowerBound && paramVal <= NasaPowerV1.AtmPressureUpperBound)
                                 climatologyTmpRow.AtmosphericPressure = paramVal;
-                            else if (paramName == NasaPowerV1.WindSpeedParam && paramVal >= 0.0 && paramVal <= 999.0)
+                            else if (paramName == NasaPowerV1.WindSpeedParam && paramVal >= NasaPowerV1.WindSpeedLowerBound && paramVal <= NasaPowerV1.WindSpeedUpperBound)
                                 climatologyTmpRow.WindSpeed = paramVal;
-                            else if (paramName == NasaPowerV1.EarthTempParam && paramVal >= (double) -99L && paramVal <= 99.0)
+                            else if (paramName == NasaPowerV1.EarthTempParam && paramVal >= NasaPowerV1.TempLowerBound && paramVal <= NasaPowerV1.TempUpperBound)
                                 climatologyTmpRow.EarthTemperature = paramVal;
                         }
                     }
                 }
             }
-            NasaPowerSinglePointClimatologyData.TableRow[] tableRows = ((IEnumerable<NasaPowerV1.ClimatologyTmpRow>)climatologyTmpRowArray).Select<NasaPowerV1.ClimatologyTmpRow, NasaPowerSinglePointClimatologyData.TableRow>((Func<NasaPowerV1.ClimatologyTmpRow, NasaPowerSinglePointClimatologyData.TableRow>) (r => r.ToRow())).ToArray<NasaPowerSinglePointClimatologyData.TableRow>();
+            NasaPowerSinglePointClimatologyData.TableRow[] tableRows = climatologyTmpRowArray.Select<NasaPowerV1.ClimatologyTmpRow, NasaPowerSinglePointClimatologyData.TableRow>(r => r.ToRow()).ToArray<NasaPowerSinglePointClimatologyData.TableRow>();
             double? Latitude = coordonate.lat;
             double? Longitude = coordonate.lon;
             double? Elevation = coordonate.ele;
@@ -270,7 +267,7 @@ namespace ZenteLor.NasaPower
           CancellationToken ct = default (CancellationToken))
         {
             string url = NasaPowerV1.BuildSinglePointClimatologyUrl(baseUrl, latitude, longitude, userCommunity);
-            NasaPowerV1.Log.Info((object)("Begin Nasa POWER request : " + url));
+            NasaPowerV1.Log.Info("Begin Nasa POWER request : " + url);
             // The |= adds these protocols to whatever is already enabled for the process and
             // removes none. The setting is process-wide, so it affects every later connection, not
             // just this request.
@@ -292,18 +289,18 @@ namespace ZenteLor.NasaPower
         {
             string url = NasaPowerV1.BuildSinglePointDailyUrl(baseUrl, beginDate, endDate, latitude, longitude, elevation);
             Stopwatch sw = Stopwatch.StartNew();
-            NasaPowerV1.Log.Info((object)("Requesting NASA POWER data for url : " + url));
+            NasaPowerV1.Log.Info("Requesting NASA POWER data for url : " + url);
             ServicePointManager.SecurityProtocol |= SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
             var client = new HttpClient();
             client.Timeout = HttpRequestTimeout;
             HttpResponseMessage response = await client.GetAsync(url, ct);
             byte[] bytes = await response.Content.ReadAsByteArrayAsync();
-            NasaPowerV1.Log.Info((object)("Parsing NASA POWER data for url : " + url));
+            NasaPowerV1.Log.Info("Parsing NASA POWER data for url : " + url);
             // Corrected pressure is chosen exactly when an elevation is given, which is also the
             // only case in which the URL carries siteElev.
             NasaPowerTemporalData powerTemporalData = NasaPowerV1.ParseDailyJSonResponse(Encoding.UTF8.GetString(bytes), elevation.HasValue);
             // The elapsed time covers building the URL, the download and the parse.
-            NasaPowerV1.Log.Info((object)(("Valid NASA POWER data receive in : " + sw.ElapsedMilliseconds.ToString()) + "ms"));
+            NasaPowerV1.Log.Info("Valid NASA POWER data receive in : " + sw.ElapsedMilliseconds.ToString() + "ms");
             powerTemporalData.IsRequestSucceed = true;
             powerTemporalData.RequestUrl = url;
             powerTemporalData.ServiceApiVersion = "1";
@@ -320,7 +317,7 @@ namespace ZenteLor.NasaPower
         {
             // This list must use the same names as the parameter constants, because the parser
             // matches reply keys against those constants.
-            string str = "T2M,T2M_MIN,T2M_MAX,RH2M,ALLSKY_SFC_SW_DWN,PS,WS10M,TS,PRECTOT";
+            string parameters = "T2M,T2M_MIN,T2M_MAX,RH2M,ALLSKY_SFC_SW_DWN,PS,WS10M,TS,PRECTOT";
             CultureInfo invariantCulture = CultureInfo.InvariantCulture;
             var valueTupleList = new List<Tuple<string, string>>();
             valueTupleList.Add(new Tuple<string, string>("request", "execute"));
@@ -330,17 +327,17 @@ namespace ZenteLor.NasaPower
             valueTupleList.Add(new Tuple<string, string>("tempAverage", "DAILY"));
             valueTupleList.Add(new Tuple<string, string>("outputList", "JSON"));
             // The dates give the day as yyyyMMdd, matching the keys the parser expects back.
-            valueTupleList.Add(new Tuple<string, string>("startDate", startDate.ToString("yyyyMMdd", (IFormatProvider) invariantCulture)));
-            valueTupleList.Add(new Tuple<string, string>("endDate", endDate.ToString("yyyyMMdd", (IFormatProvider) invariantCulture)));
-            valueTupleList.Add(new Tuple<string, string>("parameters", str));
+            valueTupleList.Add(new Tuple<string, string>("startDate", startDate.ToString("yyyyMMdd", invariantCulture)));
+            valueTupleList.Add(new Tuple<string, string>("endDate", endDate.ToString("yyyyMMdd", invariantCulture)));
+            valueTupleList.Add(new Tuple<string, string>("parameters", parameters));
             // "0.0###" always keeps at least one decimal and rounds to at most four decimals. For
             // example, 45 becomes "45.0" and 12.345678 becomes "12.3457". The invariant culture
             // keeps the decimal point from becoming a comma.
-            valueTupleList.Add(new Tuple<string, string>("lat", latitude.ToString("0.0###", (IFormatProvider) invariantCulture)));
-            valueTupleList.Add(new Tuple<string, string>("lon", longitude.ToString("0.0###", (IFormatProvider) invariantCulture)));
+            valueTupleList.Add(new Tuple<string, string>("lat", latitude.ToString("0.0###", invariantCulture)));
+            valueTupleList.Add(new Tuple<string, string>("lon", longitude.ToString("0.0###", invariantCulture)));
             // siteElev is sent only when an elevation is given.
             if (siteElevation.HasValue)
-                valueTupleList.Add(new Tuple<string, string>("siteElev", siteElevation.Value.ToString("0.0###", (IFormatProvider) invariantCulture)));
+                valueTupleList.Add(new Tuple<string, string>("siteElev", siteElevation.Value.ToString("0.0###", invariantCulture)));
             StringBuilder stringBuilder = new StringBuilder();
             stringBuilder.Append(baseUrl);
             for (int index = 0; index < valueTupleList.Count; ++index)
@@ -362,33 +359,32 @@ namespace ZenteLor.NasaPower
           double longitude,
           UserCommunity userCommunity)
         {
-            string str1 = "T2M,RH2M,PRECTOT,ALLSKY_SFC_SW_DWN,PS,WS10M,TS";
-            string str2;
+            string parameters = "T2M,RH2M,PRECTOT,ALLSKY_SFC_SW_DWN,PS,WS10M,TS";
+            string community;
             // Any community other than the two named ones falls back to "AG".
             switch (userCommunity)
             {
                 case UserCommunity.SustainableBuildings:
-                    str2 = "SB";
+                    community = "SB";
                     break;
                 case UserCommunity.SurfaceMeteorologyAndSolarEnergy:
-                    str2 = "SSE";
+                    community = "SSE";
                     break;
                 default:
-                    str2 = "AG";
+                    community = "AG";
                     break;
             }
-            string str3 = str2;
             CultureInfo invariantCulture = CultureInfo.InvariantCulture;
             var valueTupleList = new List<Tuple<string, string>>();
             valueTupleList.Add(new Tuple<string, string>("request", "execute"));
             valueTupleList.Add(new Tuple<string, string>("user", "zentelor"));
             valueTupleList.Add(new Tuple<string, string>("identifier", "SinglePoint"));
-            valueTupleList.Add(new Tuple<string, string>("userCommunity", str3));
+            valueTupleList.Add(new Tuple<string, string>("userCommunity", community));
             valueTupleList.Add(new Tuple<string, string>("tempAverage", "CLIMATOLOGY"));
             valueTupleList.Add(new Tuple<string, string>("outputList", "JSON"));
-            valueTupleList.Add(new Tuple<string, string>("parameters", str1));
-            valueTupleList.Add(new Tuple<string, string>("lat", latitude.ToString("0.0###", (IFormatProvider) invariantCulture)));
-            valueTupleList.Add(new Tuple<string, string>("lon", longitude.ToString("0.0###", (IFormatProvider) invariantCulture)));
+            valueTupleList.Add(new Tuple<string, string>("parameters", parameters));
+            valueTupleList.Add(new Tuple<string, string>("lat", latitude.ToString("0.0###", invariantCulture)));
+            valueTupleList.Add(new Tuple<string, string>("lon", longitude.ToString("0.0###", invariantCulture)));
             StringBuilder stringBuilder = new StringBuilder();
             stringBuilder.Append(baseUrl);
             for (int index = 0; index < valueTupleList.Count; ++index)
