@@ -37,8 +37,8 @@ namespace ZenteLor.Deployment
             // Off the dispatcher thread, the event is queued at DataBind priority and runs later.
             // On that thread, it is raised at once. The queued call checks for subscribers only
             // when it runs.
-            if (_dispacher.Thread != Thread.CurrentThread)
-                _dispacher.BeginInvoke(DispatcherPriority.DataBind, (Action)(() => 
+            if (_dispatcher.Thread != Thread.CurrentThread)
+                _dispatcher.BeginInvoke(DispatcherPriority.DataBind, (Action)(() => 
                     {
                         if (CanExecuteChanged != null)
                             CanExecuteChanged(this, EventArgs.Empty);
@@ -48,9 +48,9 @@ namespace ZenteLor.Deployment
                     CanExecuteChanged(this, EventArgs.Empty);
         }
 
-        public DelegateCommand(Dispatcher dispacher, Action<T> executeDelegate, Func<T, bool> canExecuteDelegate = null)
+        public DelegateCommand(Dispatcher dispatcher, Action<T> executeDelegate, Func<T, bool> canExecuteDelegate = null)
         {
-            _dispacher = dispacher;
+            _dispatcher = dispatcher;
 
             if (executeDelegate == null)
             {
@@ -79,7 +79,7 @@ namespace ZenteLor.Deployment
 
         private readonly Action<T> _executeDelegate;
         private readonly Func<T, bool> _canExecuteDelegate;
-        private Dispatcher _dispacher;
+        private Dispatcher _dispatcher;
 
         private ICommand _dependantCommand;
         /// <summary>

@@ -107,7 +107,7 @@ namespace ZenteLor.Deployment
         /// <summary>
         /// Parses a string looking for sentence encoding patterns(i.e : {{myCode1}}
         /// If a '{string}' is encountered it will check if an sentence with
-        /// code 'string' is available for the current langauge.
+        /// code 'string' is available for the current language.
         /// If it exists, '{string} will be replaced by the translated value
         /// If not, '{string} will be replaced but the raw value
         /// 
@@ -209,7 +209,7 @@ namespace ZenteLor.Deployment
             return result;
         }
 
-        public static void SetActiveLanguage(LanguageManager.Language langauge)
+        public static void SetActiveLanguage(LanguageManager.Language language)
         {
             try
             {
@@ -219,11 +219,11 @@ namespace ZenteLor.Deployment
 
                 Stopwatch timer = Stopwatch.StartNew();
 
-                _activeLanguage = langauge;
+                _activeLanguage = language;
 
                 XDocument languageFile = XDocument.Parse(Properties.Resources.Language);
 
-                if (langauge != null)
+                if (language != null)
                 {
                     XElement sentences = languageFile.Root?.Element("sentences");
 
@@ -231,7 +231,7 @@ namespace ZenteLor.Deployment
                     {
                         foreach (XElement sentenceXml in sentences.Elements("s"))
                         {
-                            XElement element = sentenceXml.Element(langauge.ShortCode);
+                            XElement element = sentenceXml.Element(language.ShortCode);
                             string code =  sentenceXml.Attribute("code")?.Value;
                             // A sentence with no element for this language is not indexed, so its
                             // code stays as encoded text.

@@ -19,7 +19,7 @@ namespace ZenteLor.Deployment
         private readonly Thread _uiThread;
         private bool _deleteUserSettings;
         private int _progressPercentage;
-        private int _errrorCode;
+        private int _errorCode;
         private ExpertInstallationState _presentExpertState;
         private Version _presentExpertVersion;
         private string _presentExpertLanguage;
@@ -402,7 +402,7 @@ namespace ZenteLor.Deployment
             Trace.WriteLine($"OnError : ErrorCode={e.ErrorCode} ErrorType={e.ErrorType} ErrorMessage='{e.ErrorMessage}' PackageId={e.PackageId}");
             _errorMessage += string.IsNullOrEmpty(_errorMessage) ? "" : "\n";
             _errorMessage += string.Format("Error ({0}) : {1}", e.ErrorCode, e.ErrorMessage);
-            _errrorCode = e.ErrorCode;
+            _errorCode = e.ErrorCode;
             // Any engine error marks the run failed unless the user had already cancelled.
             // Messages pile up one per line, and ErrorCode keeps only the last code.
             _isSuccess = _isCanceled;
@@ -651,7 +651,7 @@ namespace ZenteLor.Deployment
 
         public string ErrorMessage => _errorMessage;
 
-        public int ErrorCode => _errrorCode;
+        public int ErrorCode => _errorCode;
 
         public bool DeleteUserSettings
         {

@@ -251,9 +251,9 @@ namespace ZenteLor.Packaging.Compatibility
                 foreach (var performanceAnalysisResultsModelBenchmark in SelectPerformanceAnalysisResultsModelBenchmarks(performanceAnalysisResult).ToArray())
                 {
                     var Type = performanceAnalysisResultsModelBenchmark.Type;
-                    var AxixID = performanceAnalysisResultsModelBenchmark.AxisID;
+                    var axisID = performanceAnalysisResultsModelBenchmark.AxisID;
                     var performanceAnalysisBenchmarkDescription = new XElement(portfolioNamespace + "BenchmarkResultDescription");
-                    performanceAnalysisBenchmarkDescription.SetAttributeValue("AxisID", AxixID);
+                    performanceAnalysisBenchmarkDescription.SetAttributeValue("AxisID", axisID);
                     performanceAnalysisBenchmarkDescription.SetAttributeValue("ValueType", Type);
                     // A BenchmarkResultDescription produced by this upgrade always has TargetType
                     // 0.

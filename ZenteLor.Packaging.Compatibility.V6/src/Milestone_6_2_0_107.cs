@@ -103,19 +103,19 @@ namespace ZenteLor.Packaging.Compatibility
                     // Runs after the dictionary is complete, so analyses on any merged group are
                     // flagged and redirected to the first GUID of their list, e.g. list [A,B]
                     // turns SourceFileGroup B into A.
-                    foreach(var analasis in analysisDoc.Root.Descendants(PerformanceAnalysisName))
+                    foreach(var analysis in analysisDoc.Root.Descendants(PerformanceAnalysisName))
                     {
                         // The Guid cast throws if an analysis lacks SourceFileGroup.
-                        Guid fileGroupKey = (Guid)analasis.Attribute("SourceFileGroup");
+                        Guid fileGroupKey = (Guid)analysis.Attribute("SourceFileGroup");
 
                         foreach (var fileConv in conversion)
                         {
                             if(fileConv.Value.Contains(fileGroupKey))
                             {
-                                analasis.SetAttributeValue("IsSingleFacility", true);
+                                analysis.SetAttributeValue("IsSingleFacility", true);
 
                                 if (fileGroupKey != fileConv.Value[0])
-                                    analasis.SetAttributeValue("SourceFileGroup", fileConv.Value[0]);
+                                    analysis.SetAttributeValue("SourceFileGroup", fileConv.Value[0]);
                             }
                         }
                     }

@@ -58,7 +58,7 @@ namespace ZenteLor.Packaging.Compatibility
 
             var expertFileSourceName = (XNamespace)"http://schemas.zentelor.net/dotret/v5/portfolio" + "ExpertFileSource";
 
-            var advBenchmankInfoName = (XNamespace)"http://schemas.zentelor.net/dotret/v5/portfolio" + "AdvancedBenchmarkInformation";
+            var advBenchmarkInfoName = (XNamespace)"http://schemas.zentelor.net/dotret/v5/portfolio" + "AdvancedBenchmarkInformation";
             void ApplyID(XElement element)
             {
                 ApplyIDEx(element);
@@ -80,7 +80,7 @@ namespace ZenteLor.Packaging.Compatibility
                     return;
 
                 //Apply benchmark adjusted 
-                element?.Descendants(advBenchmankInfoName).Execute(subSection =>
+                element?.Descendants(advBenchmarkInfoName).Execute(subSection =>
                 {
                     var bench = (double?)subSection?.Attribute("Benchmark");
 

@@ -45,11 +45,11 @@ namespace ZenteLor.Packaging.Compatibility
 
             XDocument dashboardPart = expertModelDocument.GetElementDocument(element);
 
-            XNamespace dashcargNamespace = "http://schemas.zentelor.net/dotret/v5/Dashboard";
+            XNamespace dashboardNamespace = "http://schemas.zentelor.net/dotret/v5/Dashboard";
 
-            XName DashboardViewNameName = dashcargNamespace + "DashboardView";
+            XName DashboardViewName = dashboardNamespace + "DashboardView";
 
-            IEnumerable<XElement> views = dashboardPart.Descendants(DashboardViewNameName);
+            IEnumerable<XElement> views = dashboardPart.Descendants(DashboardViewName);
 
             // Counts views in document order; only the first view (index 0) maps
             // "{{FinancialViability}}" to 1 instead of 131072.

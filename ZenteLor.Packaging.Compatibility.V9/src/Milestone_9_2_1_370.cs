@@ -33,7 +33,7 @@ namespace ZenteLor.Packaging.Compatibility
             {
                 // This assumes ContentRows exists; if it does not, the next lines throw a
                 // NullReferenceException.
-                var contentRrows = element.Elements(energyNamespace + "ElectricalEquipment.ContentRows")
+                var contentRows = element.Elements(energyNamespace + "ElectricalEquipment.ContentRows")
                     .FirstOrDefault();
                 // Attributes are captured before removal so they can be rewritten in a fixed set.
                 // Attributes not named below are dropped, and missing ones become empty, except
@@ -41,7 +41,7 @@ namespace ZenteLor.Packaging.Compatibility
                 var dictAttributes = element.Attributes().ToDictionary(attr => attr.Name, attr => attr.Value);
                 // Only the first XList is carried over. Being parented already, it is copied when
                 // added under Method2.
-                var contentRow = contentRrows.Elements(coreNamespace + "XList").FirstOrDefault();
+                var contentRow = contentRows.Elements(coreNamespace + "XList").FirstOrDefault();
                 element.RemoveAttributes();
                 element.Add(new XAttribute("cuid", dictAttributes.ContainsKey("cuid") ? dictAttributes["cuid"] : string.Empty),
                     new XAttribute("Method", dictAttributes.ContainsKey("Method") ? dictAttributes["Method"] : "1"),
@@ -54,7 +54,7 @@ namespace ZenteLor.Packaging.Compatibility
                     new XAttribute("DefaultEnergyUnit", dictAttributes.ContainsKey("DefaultEnergyUnit") ? dictAttributes["DefaultEnergyUnit"] : string.Empty));
 
                 var newMethod1 = new XElement(energyNamespace + "ElectricalEquipment.Method1");
-                var newMethod1Constent = new XElement(energyNamespace + "ElectricalEquipmentMethod1Load");
+                var newMethod1Content = new XElement(energyNamespace + "ElectricalEquipmentMethod1Load");
                 var baseCase = new XElement(energyNamespace + "ElectricalEquipmentMethod1Load.BaseCase");
                 var proposedCase = new XElement(energyNamespace + "ElectricalEquipmentMethod1Load.ProposedCase");
 
@@ -64,9 +64,9 @@ namespace ZenteLor.Packaging.Compatibility
                 var emc = new XElement(energyNamespace + "ElectricalEquipmentMethod1Case");
                 baseCase.Add(emc);
                 proposedCase.Add(emc);
-                newMethod1Constent.Add(new XAttribute("cuid", string.Empty), new XAttribute("FloorAreaUnit", "Area.SquareMeter"));
-                newMethod1Constent.Add(baseCase, proposedCase);
-                newMethod1.Add(newMethod1Constent);
+                newMethod1Content.Add(new XAttribute("cuid", string.Empty), new XAttribute("FloorAreaUnit", "Area.SquareMeter"));
+                newMethod1Content.Add(baseCase, proposedCase);
+                newMethod1.Add(newMethod1Content);
 
                 var newMethod2 = new XElement(energyNamespace + "ElectricalEquipment.Method2");
                 var newMethod2Content = new XElement(energyNamespace + "ElectricalEquipmentMethod2Load");
@@ -94,7 +94,7 @@ namespace ZenteLor.Packaging.Compatibility
 
                 // Replacing ContentRows puts both method blocks where the rows used to be in the
                 // document order.
-                contentRrows.ReplaceWith(
+                contentRows.ReplaceWith(
                     newMethod1,
                     newMethod2);
             });

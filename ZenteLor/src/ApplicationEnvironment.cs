@@ -130,15 +130,15 @@ namespace ZenteLor {
             string registryVersion = TryReadRegistryInstallVersion();
             Log.Info("Registry - InstallVersion : " + registryVersion);
 
-            if (string.IsNullOrEmpty(registryVersion) || !Version.TryParse(registryVersion, out Version isntallVersion)) {
+            if (string.IsNullOrEmpty(registryVersion) || !Version.TryParse(registryVersion, out Version installVersion)) {
                 Log.Fatal("Failed to parsed 'InstallVersion' from Registry. Value='" + registryVersion + "'");
-                isntallVersion = null;
+                installVersion = null;
                 throw new BadInstallationException("Failed to parsed 'InstallVersion' from Registry. Value='" + registryVersion + "'");
             }
 
-            if (isntallVersion != exeVersion) {
-                Log.Fatal($"Mismatched version detected. Assembly='{exeVersion}' Registry='{isntallVersion}'");
-                throw new BadInstallationException($"Mismatched version detected. Assembly='{exeVersion}' Registry='{isntallVersion}'");
+            if (installVersion != exeVersion) {
+                Log.Fatal($"Mismatched version detected. Assembly='{exeVersion}' Registry='{installVersion}'");
+                throw new BadInstallationException($"Mismatched version detected. Assembly='{exeVersion}' Registry='{installVersion}'");
             }
 
             return exeVersion;

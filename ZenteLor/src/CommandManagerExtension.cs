@@ -88,13 +88,13 @@ namespace ZenteLor
 
             // A null rollback stays null rather than becoming a no-op, so the transition is
             // created without a rollback function.
-            Func<object> rolllBackFunc = rollback == null ? (Func<object>)null : () =>
+            Func<object> rollBackFunc = rollback == null ? (Func<object>)null : () =>
             {
                 rollback();
                 return null;
             };
 
-            return controller.Execute(executeFunc, rolllBackFunc, info);
+            return controller.Execute(executeFunc, rollBackFunc, info);
         }
 
         public static Transition ExecuteIf(this ICommandInvoker controller, bool condition, Action execution, Action rollback,

@@ -569,16 +569,16 @@ namespace ZenteLor.Globalization
                 foreach (Match match in encoding.Regex.Matches(ret))
                 {
                     // Strip the sentence of its syntaxic sugar
-                    string trimedMatch = encoding.Trim(match.Value);
+                    string trimmedMatch = encoding.Trim(match.Value);
 
                     // Defaults, we may need to manage prefixes
-                    var sentenceCode = trimedMatch;
+                    var sentenceCode = trimmedMatch;
                     int replacementParameterID = -1;
                     SentencePresentations sp = presentation;
 
                     void ManagePrefixes()
                     {
-                        if (!trimedMatch.Contains(":"))
+                        if (!trimmedMatch.Contains(":"))
                             return;
 
                         if (TryApplyPresentationOverride())
@@ -591,13 +591,13 @@ namespace ZenteLor.Globalization
                     {
                         foreach (var kvp in Sentence.PresentationPrefixes)
                         {
-                            if (trimedMatch.Length > kvp.Key.Length + 1 &&
-                                trimedMatch[kvp.Key.Length] == ':' &&
-                                trimedMatch.StartsWith(kvp.Key))
+                            if (trimmedMatch.Length > kvp.Key.Length + 1 &&
+                                trimmedMatch[kvp.Key.Length] == ':' &&
+                                trimmedMatch.StartsWith(kvp.Key))
                             {
                                 // Override presentation and remove the prefix
                                 sp = kvp.Value;
-                                sentenceCode = trimedMatch.Substring(kvp.Key.Length + 1);
+                                sentenceCode = trimmedMatch.Substring(kvp.Key.Length + 1);
                                 return true;
                             }
                         }
@@ -606,11 +606,11 @@ namespace ZenteLor.Globalization
 
                     bool TryApplyReplacementParameterID()
                     {
-                        if (trimedMatch.Length < (LanguageReplacementParameter.ReplacementIDTag.Length + 2) ||
-                            !trimedMatch.StartsWith(LanguageReplacementParameter.ReplacementIDTag))
+                        if (trimmedMatch.Length < (LanguageReplacementParameter.ReplacementIDTag.Length + 2) ||
+                            !trimmedMatch.StartsWith(LanguageReplacementParameter.ReplacementIDTag))
                             return false;
 
-                        string[] split = trimedMatch.Split(':');
+                        string[] split = trimmedMatch.Split(':');
                         if (split.Length < 2 || split[0].Length < (LanguageReplacementParameter.ReplacementIDTag.Length + 1))
                             return false;
 
@@ -620,7 +620,7 @@ namespace ZenteLor.Globalization
                         if (int.TryParse(split[0].Substring(LanguageReplacementParameter.ReplacementIDTag.Length), out var result))
                         {
                             replacementParameterID = result;
-                            sentenceCode = trimedMatch.Substring(split[0].Length + 1);
+                            sentenceCode = trimmedMatch.Substring(split[0].Length + 1);
                             return true;
                         }
                         return false;
@@ -631,9 +631,9 @@ namespace ZenteLor.Globalization
                     Dictionary<string, string> innerParse = null;
                     // Digit tokens take everything after the first two characters as the number,
                     // so "d:3.5" formats "3.5".
-                    if (trimedMatch.Length > 2 && trimedMatch.Contains("d:"))
+                    if (trimmedMatch.Length > 2 && trimmedMatch.Contains("d:"))
                     {
-                        replacementParsed = ParseDigit(trimedMatch.Substring(2), usesInvariantNumbers);
+                        replacementParsed = ParseDigit(trimmedMatch.Substring(2), usesInvariantNumbers);
                     }
                     else
                     {
@@ -642,14 +642,14 @@ namespace ZenteLor.Globalization
                         ManagePrefixes();
 
                         // Detect parameters
-                        if (trimedMatch.Contains('<'))
+                        if (trimmedMatch.Contains('<'))
                         {
                             //In cases where we inject translateble content as a parameter in another translation
                             //item<Label=Hello>
                             //item<NoMeaning=Yes>
                             //item<Label=Hello><No_Meaning_Column_Header=Yes>
                             //item<Los_impactos_p><TWh_p_Yr=TWh_p_Yr><Amount=Amount>
-                            foreach (Match innerMatch in InnerParseRegex.Matches(trimedMatch))
+                            foreach (Match innerMatch in InnerParseRegex.Matches(trimmedMatch))
                             {
                                 // The split must give exactly two parts. For "<Label=Hello>" the
                                 // key is "Label" (leading '<' removed) and the value is "Hello"

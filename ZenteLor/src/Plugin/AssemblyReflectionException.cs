@@ -71,11 +71,11 @@ namespace ZenteLor.Plugin
         /// <summary>
         /// Initializes a new instance of the <see cref="DuplicateAttributeException" /> class with the id of the duplicate.
         /// </summary>
-        /// <param name="attibuteId">
+        /// <param name="attributeId">
         /// The duplicated attribute id.
         /// </param>
-        public DuplicateAttributeException(string attibuteId)
-            : base("Two of more ZenteLor attribute in the same context have the id : " + attibuteId)
+        public DuplicateAttributeException(string attributeId)
+            : base("Two of more ZenteLor attribute in the same context have the id : " + attributeId)
         {
         }
     }

@@ -439,9 +439,9 @@ namespace ZenteLor.Store
 				return _store.ReadTableBetween(GetDataDefinition(), startDate, endDate, beginDateColumnName, endDateColumnName, mode);
 			}
 
-			public DataTable GetFilteredDataTable(string sortColummn, int skip, int count)
+			public DataTable GetFilteredDataTable(string sortColumn, int skip, int count)
 			{
-				return _store.ReadTableRange(GetDataDefinition(), sortColummn, skip, count);
+				return _store.ReadTableRange(GetDataDefinition(), sortColumn, skip, count);
 			}
 
 			public DataTable GetFilteredDataTable(string filterExpression)

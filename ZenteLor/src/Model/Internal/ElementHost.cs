@@ -183,7 +183,7 @@ namespace ZenteLor.Model.Internal
 		}
 		#endregion
 
-		#region Applies atributte binding values internaly
+		#region Applies attribute binding values internally
 
 		/// <summary>
 		/// Writes all binding values while active destinations are held Idle, then turns them back

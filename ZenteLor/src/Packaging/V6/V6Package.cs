@@ -305,9 +305,9 @@ namespace ZenteLor.Packaging.V6
             return _parts.Keys.ToArray();
         }
 
-        public PackagePart GetPart(Pri localtion)
+        public PackagePart GetPart(Pri location)
         {
-            return _parts[localtion];
+            return _parts[location];
         }
 
         public bool IsPartExists(Pri pri)
