@@ -74,7 +74,7 @@ namespace ZenteLor.Model
                 x => resources[x],
                 (setName, tableName) => tables[(setName, tableName)]))
             {
-                DuplicationModelSerializer.Serialize((object) source, stream, context);
+                DuplicationModelSerializer.Serialize(source, stream, context);
                 // Rewound so deserialization reads the XML just written.
                 stream.Position = 0;
                 return (TModel)DuplicationModelSerializer.Deserialize(XDocument.Load(stream), context);
