@@ -200,7 +200,7 @@ namespace ZenteLor.NasaPower
             // entry. A missing level at any depth ends the walk with null.
             var jobj = (rootJObj?.Children<JProperty>()
                            .FirstOrDefault<JProperty>(p => p.Name == "messages")?.Value as JArray)?.FirstOrDefault<JToken>()?.FirstOrDefault<JToken>()?.FirstOrDefault<JToken>()?.FirstOrDefault<JToken>()?.FirstOrDefault<JToken>()?.FirstOrDefault<JToken>();
-            JToken firstOrDefault = jobj == null ? null : ((JToken)jobj).FirstOrDefault<JToken>();
+            JToken firstOrDefault = jobj == null ? null : jobj.FirstOrDefault<JToken>();
             // At most one alert string is returned; an empty array means the reply carried no
             // message at that position.
             return firstOrDefault != null ? (IEnumerable<string>)new string[1] { firstOrDefault.Value<string>() } : new string[0];
@@ -251,12 +251,7 @@ namespace ZenteLor.NasaPower
                 }
             }
             NasaPowerSinglePointClimatologyData.TableRow[] tableRows = climatologyTmpRowArray.Select<NasaPowerV1.ClimatologyTmpRow, NasaPowerSinglePointClimatologyData.TableRow>(r => r.ToRow()).ToArray<NasaPowerSinglePointClimatologyData.TableRow>();
-            double? Latitude = coordonate.lat;
-            double? Longitude = coordonate.lon;
-            double? Elevation = coordonate.ele;
-            NasaPowerSinglePointClimatologyData.TableRow[] Table = tableRows;
-            NasaPowerSinglePointClimatologyData singlePointClimatologyData = new NasaPowerSinglePointClimatologyData(Latitude, Longitude, Elevation, Table, null);
-            return singlePointClimatologyData;
+            return new NasaPowerSinglePointClimatologyData(coordonate.lat, coordonate.lon, coordonate.ele, tableRows, null);
         }
 
         public static async Task<NasaPowerSinglePointClimatologyData> GetSinglePointClimatologyData(
@@ -272,15 +267,14 @@ namespace ZenteLor.NasaPower
             // removes none. The setting is process-wide, so it affects every later connection, not
             // just this request.
             ServicePointManager.SecurityProtocol |= SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
-            HttpClient httpClient = new HttpClient();
+            HttpClient client = new HttpClient();
             // The three-minute limit covers the request and the reading of the content. When it is
             // exceeded, or when ct is cancelled, the await throws instead of returning.
-            httpClient.Timeout = HttpRequestTimeout;
-            HttpClient client = httpClient;
-            HttpResponseMessage temp = await client.GetAsync(url, ct);
+            client.Timeout = HttpRequestTimeout;
+            HttpResponseMessage response = await client.GetAsync(url, ct);
 
             // The body is decoded as UTF-8 whatever charset the response declares.
-            byte[] bytes = await temp.Content.ReadAsByteArrayAsync();
+            byte[] bytes = await response.Content.ReadAsByteArrayAsync();
             return NasaPowerV1.ParseClimatologyJSonResponse(Encoding.UTF8.GetString(bytes));
         }
 
@@ -313,7 +307,7 @@ namespace ZenteLor.NasaPower
         /// </summary>
         public static string BuildSinglePointDailyUrl(string baseUrl, DateTime startDate, DateTime endDate, double latitude,
             double longitude,
-            double? siteElevation = new double?())
+            double? siteElevation = null)
         {
             // This list must use the same names as the parameter constants, because the parser
             // matches reply keys against those constants.
