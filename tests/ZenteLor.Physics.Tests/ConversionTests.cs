@@ -12,6 +12,11 @@ namespace ZenteLor.Physics.Tests
             Assert.Equal(172800, autonomy.ToSeconds, 6);
             Assert.Equal(2, autonomy.Get(Duration.Day), 12);
             Assert.Equal(172800, autonomy.Get(), 6);
+
+            // Natural gas at 1000 Btu/ft³ (0.001 million Btu/ft³) holds about 37.26 MJ/m³.
+            Assert.Equal(37.26, new EnergyVolume(1000, EnergyVolume.BtuFt3).ToMJm3, 2);
+            Assert.Equal(37.26, new EnergyVolume(0.001, EnergyVolume.mmBtuFt3).ToMJm3, 2);
+            Assert.Equal("2MJm3", new EnergyVolume(2e6).ToString());
         }
 
         [Fact]

@@ -13,10 +13,10 @@ namespace ZenteLor.Physics
         public static readonly Unit Jm3 = new Unit("Jm3", "{{xJoulePerCubicMetreSymbol}}", 1.0); // 1
         public static readonly Unit MJm3 = new Unit("MJm3", "{{xMegaJoulePerCubicMetreSymbol}}", 1.0e-6);
         /// <summary>
-        /// 1 J/m³ is about 0.026839 Btu/ft³.
+        /// 1 J/m³ is about 2.6839e-5 Btu/ft³.
         /// </summary>
-        public static readonly Unit BtuFt3 = new Unit("BtuFt3", "{{xBtuPerCubicFeetSymbol}}", 0.026839192); // 0.026839
-        public static readonly Unit mmBtuFt3 = new Unit("mmBtuFt3", "{{xMillionBtuPerCubicFeetSymbol}}", 2.6839192e-8);
+        public static readonly Unit BtuFt3 = new Unit("BtuFt3", "{{xBtuPerCubicFeetSymbol}}", 2.6839192e-5); // 2.6839e-5
+        public static readonly Unit mmBtuFt3 = new Unit("mmBtuFt3", "{{xMillionBtuPerCubicFeetSymbol}}", 2.6839192e-11);
         /// <summary>
         /// 1 m³ is 1000 L and 1 J is 1e-6 MJ, so 1 J/m³ is 1e-9 MJ/L.
         /// </summary>
