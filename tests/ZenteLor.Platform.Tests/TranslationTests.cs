@@ -22,6 +22,7 @@ namespace ZenteLor.Tests
             Assert.Equal("Edit 'x' in Wall", LanguageManager.Parse("{{Edit}} 'x' {{In_dans}} Wall"));
             Assert.Equal("CALCULATING...", LanguageManager.Parse("{{Calculating_3dots}}", SentencePresentations.ForcedUpperCase));
             Assert.Equal("m³/cycle", LanguageManager.Parse("{{xCubicMetreSymbol}}/{{flc:Cycle}}"));
+            Assert.Equal("ha", LanguageManager.Parse(Physics.Area.Hectare.Caption));
             Assert.Equal("User Defined", LanguageManager.Parse("[[caw:UserDefined]]"));
             // An unknown code stays as written; a number is taken as a sentence id.
             Assert.Equal("{{NoSuchSentence}} and Undefined", LanguageManager.Parse("{{NoSuchSentence}} and {{41170}}"));

@@ -173,7 +173,7 @@ namespace ZenteLor.Physics
 		/// <summary>
 		/// 10,000 m² make one hectare.
 		/// </summary>
-		public static readonly Unit Hectare = new Unit("Hectare", "Ha", "{{xAcreSymbol}}", 0.0001000000000000);
+		public static readonly Unit Hectare = new Unit("Hectare", "Ha", "{{xHectareSymbol}}", 0.0001000000000000);
 
 		#endregion
 
