@@ -42,6 +42,7 @@ namespace ZenteLor.Packaging.Tests
                 Assert.Equal(new[] { 1.5, 2.5 }, handle.GetTable().Rows.Cast<DataRow>().Select(r => (double)r["kW"]));
                 Assert.Equal(new DateTime(2024, 1, 1), handle.GetMetadata().GetMinDate());
                 Assert.Equal(2.5, (double)handle.GetFilteredTable("kW > 2").Rows[0]["kW"]);
+                Assert.Empty(handle.GetFilteredTable("kW > 5").Rows);
                 Assert.Equal(3, changes);
 
                 // Rename a column (same id), add one and rename the table.
@@ -111,6 +112,15 @@ namespace ZenteLor.Packaging.Tests
             {
                 Assert.Equal("application/x-test", package.GetPartContentType("/data/values.bin"));
                 Assert.Equal(bytes, package.GetPartContent("/data/values.bin"));
+            }
+
+            // A master table whose columns differ is refused, not replaced.
+            using (var db = SqLiteFile.Open(Host.NewPath("other.sqlite"), FileOpenMode.Create))
+            {
+                var tx = db.BeginTransaction();
+                db.AddTable(new StoreTableDefinition(Guid.NewGuid(), "zentelor.master", new StoreColumnDefinition("note", StoreDataType.Text, Guid.NewGuid())));
+                Assert.Equal("Table definition is invalid", Assert.Throws<Exception>(() => new MasterTable(db)).Message);
+                tx.Rollback();
             }
         }
     }

@@ -32,13 +32,11 @@ namespace ZenteLor.Store
 			Definition = definition;
 
 			// make sure the table exist
-			if (store.IsTableExist(definition))
+			if (store.IsTableExist(definition.TableName))
 			{
 				// Validating the table definition in the database
 				if (!store.IsTableExist(definition))
 				{
-					// The outer and inner checks make the same call, so this throw is reached only
-					// if the two results differ.
 					throw new Exception("Table definition is invalid");
 				}
 			}

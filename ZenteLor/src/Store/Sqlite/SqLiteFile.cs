@@ -893,8 +893,10 @@ namespace ZenteLor.Store.Sqlite
 
         public override DataTable ReadTable(StoreTableDefinition definition, string filterExpression)
         {
-            // Filters in memory with DataTable.Select. CopyToDataTable throws when no rows match.
-            return ReadTable(definition).Select(filterExpression).CopyToDataTable();
+            // Filters in memory with DataTable.Select; no matching row gives an empty table.
+            var table = ReadTable(definition);
+            var rows = table.Select(filterExpression);
+            return rows.Length == 0 ? table.Clone() : rows.CopyToDataTable();
         }
 
         protected override DataTable ReadTable_Internal(StoreTableDefinition definition, string filterExpression, string rangeExpression)
