@@ -25,6 +25,10 @@ namespace ZenteLor.Physics.Tests
 
             Assert.Equal(1.5, AdvancedXmlConverter.GetValueFromXmlString<Duration>("129600").ToDays, 12);
             Assert.Null(AdvancedXmlConverter.GetValueFromXmlString<Duration>(""));
+            // A null nullable enum is written as no attribute (or an empty one) and read back as null.
+            Assert.Null(AdvancedXmlConverter.GetValue<HeatingValueType?>(new System.Xml.Linq.XElement("Fuel").Attribute("HeatingValue")));
+            Assert.Null(AdvancedXmlConverter.GetValueFromXmlString<HeatingValueType?>(""));
+            Assert.Equal(HeatingValueType.LHV, AdvancedXmlConverter.GetValueFromXmlString<HeatingValueType?>(HeatingValueType.LHV.GetXmlStringValue()));
         }
 
         [Fact]

@@ -152,11 +152,10 @@ namespace ZenteLor.Model.Serialization
             if (expectedType == typeof (string))
                 return value;
 
-            // A nullable enum is parsed before the empty-string check, so an empty or null value
-            // here throws instead of giving null.
+            // A nullable enum reads an empty or null value as null.
             if(Nullable.GetUnderlyingType (expectedType) != null)
                 if(Nullable.GetUnderlyingType (expectedType)?.IsEnum == true)
-                    return Enum.Parse(Nullable.GetUnderlyingType(expectedType), value);
+                    return string.IsNullOrEmpty(value) ? null : Enum.Parse(Nullable.GetUnderlyingType(expectedType), value);
                         
             // For other nullable types an empty string means null; a null string falls through to
             // the typed branches below, which test for null themselves.
