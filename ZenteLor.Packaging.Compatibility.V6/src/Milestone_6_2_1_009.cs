@@ -64,10 +64,6 @@ namespace ZenteLor.Packaging.Compatibility
 							var val = gSettings.Attribute(attributeName);
 							if (string.IsNullOrWhiteSpace(val?.Value)) return;
 							prop.SetAttributeValue(attributeName, val.Value);
-							// Removing the value after the first copy means only the first
-							// matching settings element gets it; later ones find nothing and
-							// return early.
-							val.Remove();
 						}
 						merge("FiscalYearFirstDay");
 						merge("FiscalYearFirstMonth");

@@ -102,5 +102,28 @@ namespace ZenteLor.Packaging.Tests
             // All 45 milestones of 002, 009 and 010 have a version that parses (9.3.1.26 included).
             Assert.Equal(45, Compatibility.Milestones.GetMilestonesAfter(new Version()).Count);
         }
+
+        [Fact]
+        public void The_general_fiscal_year_start_goes_to_every_analysis_on_a_fiscal_year_and_stays()
+        {
+            XNamespace portfolio = "http://schemas.zentelor.net/dotret/v5/portfolio";
+            using (var db = Store.Sqlite.SqLiteFile.Open(Host.NewPath("portfolio.sqlite"), FileOpenMode.Create))
+            {
+                var tx = db.BeginTransaction();
+                var root = RootPackagePart.CreateNew(V8.SqlOPCPackage.OpenPackage(db));
+                var (_, part) = root.CreateNewRevision(root.CreateNewProject(Guid.NewGuid()));
+                var model = PortfolioModelPackagePart.CreateNew(part);
+                var analysis = "<PerformanceAnalysis SelectedFiscalYearType='1'><AnalysisGeneralSettings/></PerformanceAnalysis>";
+                model.AddElement("Analytics", System.Text.Encoding.UTF8.GetBytes($"<PortfolioAnalytics xmlns='{portfolio}'>" +
+                    "<PortfolioAnalytics.PerformanceGeneralSettings><AnalysisGeneralSettings FiscalYearFirstDay='5' FiscalYearFirstMonth='4'/>" +
+                    $"</PortfolioAnalytics.PerformanceGeneralSettings>{analysis}{analysis}</PortfolioAnalytics>"));
+
+                Compatibility.Milestones.GetMilestonesAfter(new Version()).Single(m => m.Version == new Version(6, 2, 1, 9)).Plugin.ApplyChange(part, new UserReport.Report());
+
+                var settings = model.GetElementDocument(model.Document.Elements.Single()).Descendants(portfolio + "AnalysisGeneralSettings");
+                Assert.Equal(new[] { "5/4", "5/4", "5/4" }, settings.Select(e => $"{e.Attribute("FiscalYearFirstDay")?.Value}/{e.Attribute("FiscalYearFirstMonth")?.Value}"));
+                tx.Rollback();
+            }
+        }
     }
 }
