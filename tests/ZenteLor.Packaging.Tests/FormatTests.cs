@@ -107,11 +107,11 @@ namespace ZenteLor.Packaging.Tests
         public void The_general_fiscal_year_start_goes_to_every_analysis_on_a_fiscal_year_and_stays()
         {
             XNamespace portfolio = "http://schemas.zentelor.net/dotret/v5/portfolio";
-            using (var db = Store.Sqlite.SqLiteFile.Open(Host.NewPath("portfolio.sqlite"), FileOpenMode.Create))
+            var store = TestSerializer.CreateStore();
+            var part = store.PackagePart;
+            var tx = store.Db.BeginTransaction();
+            try
             {
-                var tx = db.BeginTransaction();
-                var root = RootPackagePart.CreateNew(V8.SqlOPCPackage.OpenPackage(db));
-                var (_, part) = root.CreateNewRevision(root.CreateNewProject(Guid.NewGuid()));
                 var model = PortfolioModelPackagePart.CreateNew(part);
                 var analysis = "<PerformanceAnalysis SelectedFiscalYearType='1'><AnalysisGeneralSettings/></PerformanceAnalysis>";
                 model.AddElement("Analytics", System.Text.Encoding.UTF8.GetBytes($"<PortfolioAnalytics xmlns='{portfolio}'>" +
@@ -122,7 +122,11 @@ namespace ZenteLor.Packaging.Tests
 
                 var settings = model.GetElementDocument(model.Document.Elements.Single()).Descendants(portfolio + "AnalysisGeneralSettings");
                 Assert.Equal(new[] { "5/4", "5/4", "5/4" }, settings.Select(e => $"{e.Attribute("FiscalYearFirstDay")?.Value}/{e.Attribute("FiscalYearFirstMonth")?.Value}"));
+            }
+            finally
+            {
                 tx.Rollback();
+                store.Close();
             }
         }
     }
